@@ -1,0 +1,46 @@
+using System;
+
+namespace PokeCompanion.Core.ViewModels.Container
+{
+  /// <summary>
+  /// Carries two inputs plus a callback that hands a result back to the calling screen.
+  /// </summary>
+  public class NavigationContainer<TDataPrimary, TDataSecondary, TResult> : NavigationContainer<TResult>
+  {
+    public TDataPrimary Primary { get; set; }
+    public TDataSecondary Secondary { get; set; }
+
+    public NavigationContainer(TDataPrimary primary, TDataSecondary secondary, Action<TResult> resultAction)
+        : base(resultAction)
+    {
+      Primary = primary;
+      Secondary = secondary;
+    }
+  }
+
+  public class NavigationContainer<TData, TResult> : NavigationContainer<TResult>
+  {
+    public TData Data { get; set; }
+
+    public NavigationContainer(TData data, Action<TResult> resultAction)
+        : base(resultAction)
+    {
+      Data = data;
+    }
+  }
+
+  public class NavigationContainer<TResult>
+  {
+    public Action<TResult> ResultAction { get; set; }
+
+    /// <summary>
+    /// Untyped slot for additional data beyond the typed payload.
+    /// </summary>
+    public object Extra { get; set; }
+
+    public NavigationContainer(Action<TResult> resultAction)
+    {
+      ResultAction = resultAction;
+    }
+  }
+}

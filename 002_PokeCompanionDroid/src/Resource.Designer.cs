@@ -1,0 +1,15 @@
+#pragma warning disable 1591
+
+namespace PokeCompanion.Droid {
+	
+	
+	/// <summary>Automatically generated wrapper class for Android resources. Do not modify, as changes will be overwritten.</summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.1.0.11")]
+	public partial class Resource {
+		static Resource() {
+			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+		}
+	}
+}
+
+#pragma warning restore 1591
