@@ -1,6 +1,5 @@
 using Android;
 using Android.App;
-using Android.App.Assist;
 using Android.Content;
 using Android.Content.PM;
 using Android.Gms.Ads;
@@ -89,7 +88,7 @@ namespace PokeCompanion.Droid
 
             CachedImageRenderer.Init(true);
 
-            MobileAds.Initialize(this.ApplicationContext, Metadata.GetAdMobSecret(Device.RuntimePlatform, Metadata.AdMobType.AppMob));
+            MobileAds.Initialize(this.ApplicationContext, Metadata.GetAdMobSecret(Device.RuntimePlatform, Metadata.AdMobType.Root));
 
             Mvx.IoCProvider.Resolve<IThemeService>().ApplyTheme(appSettings.SelectedAppTheme);
 

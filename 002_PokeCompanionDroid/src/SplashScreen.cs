@@ -14,7 +14,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.OS;
-using Android.Webkit;
 using MvvmCross;
 using MvvmCross.Core;
 using Plugin.CurrentActivity;

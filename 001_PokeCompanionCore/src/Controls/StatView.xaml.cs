@@ -10,6 +10,8 @@ using Xamarin.Forms.Xaml;
 
 namespace PokeCompanion.Core.Controls
 {
+    public delegate void StatChangeFinishedHandler(object sender, Stat stat);
+
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class StatView : ContentView, IDisposable
     {
@@ -396,7 +398,6 @@ namespace PokeCompanion.Core.Controls
                     case Game.Red:
                     case Game.Blue:
                     case Game.Yellow:
-                    case Game.GoldSilverCrystal:
                     case Game.GenerationII:
                     case Game.Gold:
                     case Game.Silver:

@@ -30,7 +30,7 @@ namespace PokeCompanion.Core.Helpers
                     c = 63;
                 }
 
-                var b = stat == Stat.HitPoints ? level + 10 : 5;
+                var b = stat == Stat.HP ? level + 10 : 5;
                 return Convert.ToInt32(Math.Floor(((baseValue + dv) * 2f + c) * level / 100d + b));
             }
 
@@ -58,7 +58,7 @@ namespace PokeCompanion.Core.Helpers
 
             if ((game & Game.LetsGo) == game)
             {
-                if (stat == Stat.HitPoints)
+                if (stat == Stat.HP)
                     return Convert.ToInt32(Math.Floor((2 * baseValue + dv) * level / 100f) + level + 10 + av);
 
                 var friendshipFactor = 1d + Math.Floor(friendship * 10 / 255f) / 100d;
@@ -69,7 +69,7 @@ namespace PokeCompanion.Core.Helpers
             }
             else
             {
-                if (stat == Stat.HitPoints)
+                if (stat == Stat.HP)
                     return Convert.ToInt32(Math.Floor((2 * baseValue + dv + Math.Floor(ev / 4f)) * level / 100d) + level + 10);
 
                 // Base 100, dv 31, ev 252 (adds 63), level 50 and nature 1.1 give floor(152 * 1.1)

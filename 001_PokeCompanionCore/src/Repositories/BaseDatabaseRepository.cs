@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Shared.Extensions;
 using System.Threading.Tasks;
 
 namespace PokeCompanion.Core.Repositories
@@ -24,7 +25,7 @@ namespace PokeCompanion.Core.Repositories
             _database = database;
 
             // create table if it doesn't exist yet
-            if (database != Database.Configuration)
+            if (database == Database.Configuration)
             {
                 GetConnection().CreateTable<T>();
             }
@@ -131,6 +132,42 @@ namespace PokeCompanion.Core.Repositories
         public virtual async Task<int> DeleteAsync(T item)
         {
             return await GetAsyncConnection().DeleteAsync(item).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// The table names come from each row type's Table attribute.
+        /// </summary>
+        protected (IEnumerable<T1>, IEnumerable<T2>) GetMultipleTypes<T1, T2>() where T1 : new() where T2 : new() =>
+            GetConnection()?.FindWithQueryAll<T1, T2>($"SELECT * FROM '{typeof(T1).GetTypeInfo().GetCustomAttribute<TableAttribute>().Name}'; SELECT * FROM '{typeof(T2).GetTypeInfo().GetCustomAttribute<TableAttribute>().Name}'") ?? (Enumerable.Empty<T1>(), Enumerable.Empty<T2>());
+
+        protected async Task<(IEnumerable<T1>, IEnumerable<T2>)> GetMultipleTypesAsync<T1, T2>() where T1 : new() where T2 : new()
+        {
+            var conn = GetAsyncConnection();
+            if (conn == null) {
+                return (Enumerable.Empty<T1>(), Enumerable.Empty<T2>());
+            }
+
+            var res = await conn.FindWithQueryAllAsync<T1, T2>($"SELECT * FROM '{typeof(T1).GetTypeInfo().GetCustomAttribute<TableAttribute>().Name}'; SELECT * FROM '{typeof(T2).GetTypeInfo().GetCustomAttribute<TableAttribute>().Name}'").ConfigureAwait(false);
+
+            return res ?? (Enumerable.Empty<T1>(), Enumerable.Empty<T2>());
+        }
+
+        protected (IEnumerable<T1>, IEnumerable<T2>, IEnumerable<T3>, IEnumerable<T4>, IEnumerable<T5>, IEnumerable<T6>) GetMultipleTypes<T1, T2, T3, T4, T5, T6>() where T1 : new() where T2 : new() where T3 : new() where T4 : new() where T5 : new() where T6 : new() =>
+            (GetAlternativeType<T1>(), GetAlternativeType<T2>(), GetAlternativeType<T3>(), GetAlternativeType<T4>(), GetAlternativeType<T5>(), GetAlternativeType<T6>());
+
+        protected async Task<(IEnumerable<T1>, IEnumerable<T2>, IEnumerable<T3>, IEnumerable<T4>, IEnumerable<T5>, IEnumerable<T6>)> GetMultipleTypesAsync<T1, T2, T3, T4, T5, T6>() where T1 : new() where T2 : new() where T3 : new() where T4 : new() where T5 : new() where T6 : new() =>
+            (await GetAlternativeTypeAsync<T1>().ConfigureAwait(false), await GetAlternativeTypeAsync<T2>().ConfigureAwait(false), await GetAlternativeTypeAsync<T3>().ConfigureAwait(false),
+             await GetAlternativeTypeAsync<T4>().ConfigureAwait(false), await GetAlternativeTypeAsync<T5>().ConfigureAwait(false), await GetAlternativeTypeAsync<T6>().ConfigureAwait(false));
+
+        protected IEnumerable<TSecondary> GetAlternativeType<TSecondary>() where TSecondary : new() {
+            return GetConnection()?.Table<TSecondary>() ?? Enumerable.Empty<TSecondary>();
+        }
+
+        protected async Task<IEnumerable<TSecondary>> GetAlternativeTypeAsync<TSecondary>() where TSecondary : new() {
+            var conn = GetAsyncConnection();
+            var table = conn?.Table<TSecondary>();
+
+            return (table != null ? await table.ToListAsync().ConfigureAwait(false) : null) ?? Enumerable.Empty<TSecondary>();
         }
 
         protected virtual SQLiteConnection GetConnection()

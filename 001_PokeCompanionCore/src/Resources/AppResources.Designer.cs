@@ -933,5 +933,11 @@ namespace PokeCompanion.Core.Resources {
                 return ResourceManager.GetString("DB_ABILITY_BIG_PECKS_GENERATIONV_DESC", resourceCulture);
             }
         }
+        
+        public static string OnlineResourcesPage_ListLoadingMessage {
+            get {
+                return ResourceManager.GetString("OnlineResourcesPage_ListLoadingMessage", resourceCulture);
+            }
+        }
     }
 }

@@ -87,10 +87,10 @@ namespace PokeCompanion.Core.Services
                         var genNumber = Convert.ToInt32(teamMatch.Groups["gen"].Value);
 
                         currentTeam.Name = $"{teamMatch.Groups["name"].Value} ({teamMatch.Groups["type"].Value})";
-                        // The gen number is used directly as an index into the generation list. If
+                        // The gen number is the 1-based position in the generation list. If
                         // it is at or past the end of the list, the last generation is used. For
                         // example, with 8 entries, both gen8 and gen12 map to generations[7].
-                        currentTeam.Game = generations.Length > genNumber ? generations[genNumber] : generations.Last();
+                        currentTeam.Game = generations.Length >= genNumber ? generations[Math.Max(genNumber, 1) - 1] : generations.Last();
                     }
                     else
                     {

@@ -16,6 +16,7 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using Xamarin.Forms.Internals;
+using Type = PokeCompanion.Core.Model.Data.Type;
 
 namespace PokeCompanion.Core.ViewModels
 {

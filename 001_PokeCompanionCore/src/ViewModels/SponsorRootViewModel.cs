@@ -4,7 +4,7 @@ using Acr.UserDialogs;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
-using PokeCompanion.Core.Controls.CustomTitleView;
+using static PokeCompanion.Core.Controls.CustomTitleView;
 using PokeCompanion.Core.DependencyServices;
 using PokeCompanion.Core.Model.Data;
 using PokeCompanion.Core.Resources;

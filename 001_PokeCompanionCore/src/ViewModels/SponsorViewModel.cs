@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
-using PokeCompanion.Core.Controls.CustomTitleView;
+using static PokeCompanion.Core.Controls.CustomTitleView;
 using PokeCompanion.Core.Model.Data;
 using PokeCompanion.Core.Resources;
 using Xamarin.Forms;

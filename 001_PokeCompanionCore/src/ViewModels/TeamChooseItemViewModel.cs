@@ -2,10 +2,7 @@ using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
 using PokeCompanion.Core.Model.Data;
-using PokeCompanion.Core.Model.Infrastructure;
-using PokeCompanion.Core.Model.Repositories;
 using PokeCompanion.Core.Model.Settings;
-using PokeCompanion.Core.Model.Stores;
 using PokeCompanion.Core.ViewModels.Base;
 
 namespace PokeCompanion.Core.ViewModels

@@ -166,7 +166,7 @@ namespace PokeCompanion.Core.ViewModels
         /// Natures are hidden only when SelectedGame's flags all fall inside Generation1 |
         /// Generation2. With Game.None, (x &amp; 0) == 0, so ShowNature is false.
         /// </summary>
-        public bool ShowNature => ((Game.Generation1 | Game.Generation2) & SelectedGame) != SelectedGame;
+        public bool ShowNature => ((Game.GenerationI | Game.GenerationII) & SelectedGame) != SelectedGame;
 
         private Team team;
         public Team Team
@@ -574,10 +574,10 @@ namespace PokeCompanion.Core.ViewModels
         }
 
         /// <summary>
-        /// Returns the TeamUrl and NativeAppUrl pair from the service. The same guards as Save
+        /// Returns the team's Code and NativeAppUrl pair from the service. The same guards as Save
         /// apply, so a team with neither a name nor a game is never uploaded.
         /// </summary>
-        private async Task<(bool success, (string TeamUrl, string NativeAppUrl) teamInfo)> UploadTeam()
+        private async Task<(bool success, (string Code, string NativeAppUrl) teamInfo)> UploadTeam()
         {
             if (Team is null)
             {
@@ -760,11 +760,11 @@ namespace PokeCompanion.Core.ViewModels
             // These comparisons assume Game values are ordered by generation. At or below
             // Generation5 Fairy is not offered; at or below Generation1 Dark and Steel are not
             // offered either.
-            if (Team.Game <= Game.Generation5)
+            if (Team.Game <= Game.GenerationV)
             {
                 allTypes.RemoveAll(t => t == Type.Fairy);
             }
-            if (Team.Game <= Game.Generation1)
+            if (Team.Game <= Game.GenerationI)
             {
                 allTypes.RemoveAll(t => t == Type.Dark);
                 allTypes.RemoveAll(t => t == Type.Steel);

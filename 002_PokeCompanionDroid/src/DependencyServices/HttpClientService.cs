@@ -23,10 +23,12 @@ using MvvmCross;
 using PokeCompanion.Core.Helpers;
 using Application = Android.App.Application;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PokeCompanion.Droid.DependencyServices.HttpClientService))]
 namespace PokeCompanion.Droid.DependencyServices
 {
     public class HttpClientService : IHttpClientService
     {
+        public static string ApiUrl => Environment.GetEnvironmentVariable("POKECOMPANION_API_URL") ?? "https://api.example";
         #region Affiliates
 
         public async Task<int> GetAffiliateCount(string uniqueID)
@@ -37,7 +39,7 @@ namespace PokeCompanion.Droid.DependencyServices
                 postData.Add("bundleId", Application.Context.PackageName);
                 postData.Add("id", uniqueID);
 
-                string counterString = await (await client.PostAsync("https://api.example/apps/api/v1/GetAffiliateCount", new UrlEncodedContent(postData))).Content.ReadAsStringAsync();
+                string counterString = await (await client.PostAsync(ApiUrl + "/apps/api/v1/GetAffiliateCount", new FormUrlEncodedContent(postData))).Content.ReadAsStringAsync();
 
                 var encodedData = Convert.FromBase64String(counterString);
                 var affiliateKeyBytes = new Guid(Regex.Replace(uniqueID.ToLower(), "[^A-Za-z0-9]+", string.Empty)).ToByteArray();
@@ -66,7 +68,7 @@ namespace PokeCompanion.Droid.DependencyServices
                 postData.Add("bundleId", Application.Context.PackageName);
                 postData.Add("id", uniqueID);
 
-                return await (await client.PostAsync("https://api.example/apps/api/v1/VerifyAffiliateID", new UrlEncodedContent(postData))).Content.ReadAsStringAsync() == "success";
+                return await (await client.PostAsync(ApiUrl + "/apps/api/v1/VerifyAffiliateID", new FormUrlEncodedContent(postData))).Content.ReadAsStringAsync() == "success";
             }
         }
         #endregion
@@ -80,7 +82,7 @@ namespace PokeCompanion.Droid.DependencyServices
                 postData.Add("bundleId", Application.Context.PackageName);
                 postData.Add("code", code);
 
-                return await (await client.PostAsync("https://api.example/apps/api/v1/GetCloudSyncData", new UrlEncodedContent(postData))).Content.ReadAsStringAsync();
+                return await (await client.PostAsync(ApiUrl + "/apps/api/v1/GetCloudSyncData", new FormUrlEncodedContent(postData))).Content.ReadAsStringAsync();
             }
         }
         public async Task<string> UploadProgressDataAsync(string data, string code = null)
@@ -94,7 +96,7 @@ namespace PokeCompanion.Droid.DependencyServices
                 ).ToString());
 
                 content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
-                var response = await client.PostAsync("https://api.example/apps/api/v1/SetCloudSyncData", content);
+                var response = await client.PostAsync(ApiUrl + "/apps/api/v1/SetCloudSyncData", content);
 
                 return await response.Content.ReadAsStringAsync();
             }
@@ -143,7 +145,7 @@ namespace PokeCompanion.Droid.DependencyServices
                 ).ToString());
 
                 content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
-                await client.PostAsync("https://api.example/apps/api/v1/SubmitSupportRequestData", content);
+                await client.PostAsync(ApiUrl + "/apps/api/v1/SubmitSupportRequestData", content);
             }
         }
         #endregion
@@ -165,7 +167,7 @@ namespace PokeCompanion.Droid.DependencyServices
 
             using (var client = GetClient())
             {
-                await client.PostAsync("https://api.example/apps/api/v1/ReportSponsoringPurchase", content);
+                await client.PostAsync(ApiUrl + "/apps/api/v1/ReportSponsoringPurchase", content);
             }
         }
 
@@ -173,7 +175,7 @@ namespace PokeCompanion.Droid.DependencyServices
         {
             using (var client = GetClient())
             {
-                return JsonConvert.DeserializeObject<Sponsor[]>(await (await client.GetAsync("https://api.example/apps/api/v1/GetSponsors")).Content.ReadAsStringAsync());
+                return JsonConvert.DeserializeObject<Sponsor[]>(await (await client.GetAsync(ApiUrl + "/apps/api/v1/GetSponsors")).Content.ReadAsStringAsync());
             }
         }
         #endregion
@@ -190,7 +192,7 @@ namespace PokeCompanion.Droid.DependencyServices
 
                 content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
 
-                var response = await client.PostAsync("https://api.example/apps/dex-companion/setteam", content);
+                var response = await client.PostAsync(ApiUrl + "/apps/dex-companion/setteam", content);
                 var responseData = JObject.Parse(await response.Content.ReadAsStringAsync());
                 var code = responseData["Code"]?.ToString();
                 var url = responseData["Url"]?.ToString();
@@ -209,7 +211,7 @@ namespace PokeCompanion.Droid.DependencyServices
 
                 content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
 
-                var response = await client.PostAsync("https://api.example/apps/dex-companion/getteam", content);
+                var response = await client.PostAsync(ApiUrl + "/apps/dex-companion/getteam", content);
                 var data = await response.Content.ReadAsStringAsync();
 
                 return JObject.Parse(data)["Data"]?.ToString();

@@ -15,6 +15,7 @@ using Microsoft.AppCenter.Crashes;
 using PokeCompanion.Core.Helpers;
 using PokeCompanion.Core;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PokeCompanion.Droid.DependencyServices.InAppBillingVerifyPurchase))]
 namespace PokeCompanion.Droid.DependencyServices
 {
     public class InAppBillingVerifyPurchase : IInAppBillingVerifyPurchaseEx
@@ -70,7 +71,7 @@ namespace PokeCompanion.Droid.DependencyServices
                     ).ToString());
 
                     content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
-                    var response = await client.PostAsync("https://api.example/apps/api/v1/VerifyGoogleInAppPurchase", content);
+                    var response = await client.PostAsync(HttpClientService.ApiUrl + "/apps/api/v1/VerifyGoogleInAppPurchase", content);
 
                     switch (response.StatusCode)
                     {

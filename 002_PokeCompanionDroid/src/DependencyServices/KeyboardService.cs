@@ -6,6 +6,7 @@ using Plugin.CurrentActivity;
 using Android.Views.InputMethods;
 using PokeCompanion.Core.DependencyServices;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PokeCompanion.Droid.DependencyServices.KeyboardService))]
 namespace PokeCompanion.Droid.DependencyServices
 {
 

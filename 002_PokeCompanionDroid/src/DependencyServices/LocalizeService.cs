@@ -3,7 +3,6 @@ using PokeCompanion.Core.DependencyServices;
 using PokeCompanion.Core.Extensions;
 using PokeCompanion.Core.Model;
 using PokeCompanion.Core.Services;
-using static Android.Icu.Text.CaseMap;
 using PokeCompanion.Resources;
 using System.Threading;
 using System.Globalization;

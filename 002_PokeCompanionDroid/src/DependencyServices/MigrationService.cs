@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using PokeCompanion.Core.DependencyServices;
 using Xamarin.Essentials;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PokeCompanion.Droid.DependencyServices.MigrationService))]
 namespace PokeCompanion.Droid.DependencyServices
 {
     public class MigrationService : IMigrationService

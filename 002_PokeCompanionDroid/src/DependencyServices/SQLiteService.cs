@@ -5,6 +5,7 @@ using System.Linq;
 using PokeCompanion.Core.DependencyServices;
 using SQLite;
 
+[assembly: Xamarin.Forms.Dependency(typeof(PokeCompanion.Droid.DependencyServices.SQLiteService))]
 namespace PokeCompanion.Droid.DependencyServices
 {
     public class SQLiteService : ISQLiteService, IDisposable

@@ -21,7 +21,7 @@ namespace PokeCompanion.Core.Model.Data
         /// Picks the entry whose key has the highest numeric Game value; Max throws when there are
         /// no descriptions.
         /// </summary>
-        public string LatestDescription => Descriptions[(Game)Descriptions.Max(d => (int)d.Key)];
+        public string LatestDescription => Descriptions[(Game)Descriptions.Max(d => (ulong)d.Key)];
 
         public Ability()
         {

@@ -22,7 +22,7 @@ namespace PokeCompanion.Core.Model.Data
         /// when Descriptions is null.
         /// </summary>
         public string LatestDescription => Descriptions
-            .FirstOrDefault(d => (long)d.Game == Descriptions.Select(x => x.Game).Max(x => (int)x))?.Text;
+            .FirstOrDefault(d => (ulong)d.Game == Descriptions.Select(x => x.Game).Max(x => (ulong)x))?.Text;
 
         public override string GetFilterRelevantContent(bool repeatName, bool detailedData = true)
         {

@@ -1,5 +1,4 @@
 using System.Text;
-using PokeCompanion.Core.Model.Interface;
 using SQLite;
 
 namespace PokeCompanion.Core.Model.Data

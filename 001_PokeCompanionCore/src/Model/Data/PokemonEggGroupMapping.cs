@@ -1,4 +1,3 @@
-using PokeCompanion.Core.Model.Interface;
 using SQLite;
 
 namespace PokeCompanion.Core.Model.Data

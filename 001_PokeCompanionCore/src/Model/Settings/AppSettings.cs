@@ -328,7 +328,7 @@ namespace PokeCompanion.Core.Model.Settings
                 [nameof(AllowPushMessages)] = true,
                 [nameof(LatestDexType)] = DexType.National,
                 [nameof(SelectedLanguage)] = null,
-                [nameof(SelectedAppTheme)] = PokeCompanion.Resources.Theme.SYSTEM,
+                [nameof(SelectedAppTheme)] = PokeCompanion.Resources.Theme.Default,
                 [nameof(KeepScreenActive)] = false,
                 [nameof(ShowWeaknessInList)] = true,
                 [nameof(FlowColumnWidth)] = 1.0f,

@@ -1,0 +1,8 @@
+using DLToolkit.Forms.Controls;
+
+namespace PokeCompanion.Core.Controls
+{
+    public class ExtendedFlowListView : FlowListView
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System.Globalization;
+
+namespace PokeCompanion.Core.DependencyServices
+{
+    public interface ILocalizeService
+    {
+        void SetLocale(CultureInfo cultureInfo);
+        CultureInfo GetCurrentCultureInfo();
+    }
+}

@@ -1,0 +1,7 @@
+namespace PokeCompanion.Core.DependencyServices
+{
+    public interface IVersionService
+    {
+        string GetAppVersion();
+    }
+}

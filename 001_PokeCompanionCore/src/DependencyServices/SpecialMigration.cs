@@ -1,0 +1,7 @@
+namespace PokeCompanion.Core.DependencyServices
+{
+    public class SpecialMigration
+    {
+        public string Title { get; set; }
+    }
+}

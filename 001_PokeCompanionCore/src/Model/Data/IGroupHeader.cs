@@ -1,0 +1,6 @@
+namespace PokeCompanion.Core.Model.Data
+{
+    public interface IGroupHeader
+    {
+    }
+}

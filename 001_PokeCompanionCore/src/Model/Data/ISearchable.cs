@@ -1,0 +1,9 @@
+namespace PokeCompanion.Core.Model.Data
+{
+    public interface ISearchable
+    {
+        string Key { get; }
+
+        bool DoesMatch(string filter);
+    }
+}

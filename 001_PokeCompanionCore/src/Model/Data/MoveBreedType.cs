@@ -1,0 +1,8 @@
+namespace PokeCompanion.Core.Model.Data
+{
+    public enum MoveBreedType
+    {
+        Direct,
+        ChainBreeding
+    }
+}

@@ -1,0 +1,10 @@
+namespace PokeCompanion.Core.Model.Data
+{
+    public enum MoveClass
+    {
+        Physical,
+        Special,
+        State,
+        Signature
+    }
+}

@@ -1,0 +1,12 @@
+namespace PokeCompanion.Core.Model.Data
+{
+    public enum MoveSource
+    {
+        Level,
+        Item,
+        Breed,
+        PreEvolution,
+        AttacksTrainer,
+        Event
+    }
+}

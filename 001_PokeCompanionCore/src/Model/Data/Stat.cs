@@ -1,0 +1,12 @@
+namespace PokeCompanion.Core.Model.Data
+{
+    public enum Stat
+    {
+        HP,
+        Attack,
+        Defense,
+        SpecialAttack,
+        SpecialDefense,
+        Speed
+    }
+}

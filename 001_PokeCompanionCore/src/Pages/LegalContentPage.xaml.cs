@@ -1,0 +1,17 @@
+using MvvmCross.Forms.Presenters.Attributes;
+using MvvmCross.Forms.Views;
+using PokeCompanion.Core.ViewModels;
+using Xamarin.Forms.Xaml;
+
+namespace PokeCompanion.Core.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true)]
+    public partial class LegalContentPage : MvxContentPage<LegalContentViewModel>
+    {
+        public LegalContentPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using PokeCompanion.Core.Model.Data;
+
+namespace PokeCompanion.Core.Repositories
+{
+    public interface IItemDatabaseRepository : IDatabaseRepository<Item>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using PokeCompanion.Core.Model.Data;
+
+namespace PokeCompanion.Core.Repositories
+{
+    public interface IPushDataFileRepository
+    {
+        void AddData(PushData data);
+    }
+}

@@ -1,0 +1,7 @@
+namespace PokeCompanion.Core.Services
+{
+    public interface IAppResourceService
+    {
+        string GetString(string name);
+    }
+}

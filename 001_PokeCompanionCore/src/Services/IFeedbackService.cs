@@ -1,0 +1,6 @@
+namespace PokeCompanion.Core.Services
+{
+    public interface IFeedbackService
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System.Threading.Tasks;
+
+namespace PokeCompanion.Core.Services
+{
+    public interface IInAppPurchaseService
+    {
+        Task AcknowledgeConsumeOpenPurchases();
+        Task RestoreUnlockAsync(bool afterMigration);
+    }
+}

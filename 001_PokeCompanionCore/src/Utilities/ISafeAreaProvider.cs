@@ -1,0 +1,9 @@
+using Xamarin.Forms;
+
+namespace PokeCompanion.Core.Utilities
+{
+    public interface ISafeAreaProvider
+    {
+        Thickness GetSafeAreaInsetsForPage();
+    }
+}
