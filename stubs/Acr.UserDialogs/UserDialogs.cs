@@ -2,15 +2,16 @@
 // screen and waits there for the user; the answer goes back to the app's callback or task.
 //
 // Hooks for the device (safe from any thread):
-//   Acr.UserDialogs.UserDialogs.Open    snapshot list of the dialogs on screen, oldest first (the last is on top)
-//   OpenDialog.Kind                         "Alert", "Confirm", "Prompt", "ActionSheet" or "Progress"
+//   Acr.UserDialogs.UserDialogs.Open   snapshot list of the dialogs on screen (OpenDialog), oldest first
+//                                      (the last is on top)
+//   OpenDialog.Kind                    "Alert", "Confirm", "Prompt", "ActionSheet" or "Progress"
 //   OpenDialog.Title / Message / Placeholder / Buttons (button texts in the order shown)
-//   OpenDialog.Text                         Prompt: the text the user typed (set it before pressing)
+//   OpenDialog.Text                    Prompt: the text the user typed (set it before pressing)
 //   OpenDialog.Press(int index) / Press(string buttonText)
-//                                       the user taps a button: the dialog closes and the app's callback runs
-//                                       on the calling thread (the device's main thread)
-//   OpenDialog.Task                         completes with the pressed button's text when the dialog closes
-//                                       (null when the app closed it)
+//                                      the user taps a button: the dialog closes and the app's callback runs
+//                                      on the calling thread (the device's main thread)
+//   OpenDialog.Task                    completes with the pressed button's text when the dialog closes
+//                                      (null when the app closed it)
 // Progress dialogs have no buttons: they are in Open while the app shows them and go when it hides them.
 using System;
 using System.Collections.Generic;

@@ -27,11 +27,58 @@ namespace PokeCompanion.Core.Pages
 			_deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
 			_messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
 			InitializeComponent();
+
+			DataListView.ItemTapped += (sender, args) =>
+			{
+				// Clearing the selection on every tap means the same entry can be tapped again.
+				DataListView.SelectedItem = null;
+			};
+
+			DataListView.HeaderTemplate = new DataTemplate(() =>
+			{
+				var dexGrid = new Grid
+				{
+					HorizontalOptions = LayoutOptions.FillAndExpand
+				};
+
+				var AllDexTypes = new AlignedPicker();
+				// Bindings use the page as source because the header template does not take the
+				// page's binding context.
+				AllDexTypes.SetBinding(Picker.ItemsSourceProperty,
+					new Binding("ViewModel.AllDexTypes")
+					{
+						Source = ContentPage
+					});
+
+				AllDexTypes.SetBinding(Picker.SelectedIndexProperty,
+					new Binding("ViewModel.ActiveDexIndex")
+					{
+						Source = ContentPage
+					});
+				AllDexTypes.FontAttributes = (FontAttributes)new FontAttributesConverter().ConvertFromInvariantString("Bold");
+
+				AllDexTypes.TextAlignment = (TextAlignment)new TextAlignmentConverter().ConvertFromInvariantString("Center");
+
+				// Fixed width; with Center options the picker stays centred instead of stretching
+				// to the grid.
+				AllDexTypes.WidthRequest = 364;
+
+				AllDexTypes.Margin = new Thickness(15, 5);
+				AllDexTypes.HorizontalOptions = LayoutOptions.Center;
+
+				dexGrid.Children.Add(AllDexTypes);
+				return dexGrid;
+			});
 		}
 
 		protected override void OnAppearing()
 		{
+			// The base call comes first so MvvmCross can run its view-model appearing lifecycle
+			// before the toast setup.
 			base.OnAppearing();
+
+			ProgressToast.Instance.AddToastedPages(nameof(PokemonDetailsPage));
+			ProgressToast.Instance.AddToastedPages(nameof(TeamDetailPage));
 
 			// A strong reference keeps the lambda alive, so the token must be released in
 			// OnDisappearing.
@@ -97,6 +144,32 @@ namespace PokeCompanion.Core.Pages
 					};
 				});
 			}
+		}
+
+		// Template showing a single type badge bound to the item itself.
+		private static DataTemplate CreateTypeTemplate()
+		{
+			return new DataTemplate(() =>
+			{
+				var typeView = new TypeView();
+				// Binding "." hands the whole item to the badge, so the list must hold bare type
+				// values.
+				typeView.SetBinding(TypeView.TypeProperty, new Binding("."));
+				return typeView;
+			});
+		}
+
+		// Template showing a type badge together with its damage multiplier.
+		private static DataTemplate CreateTypeMultiplierTemplate()
+		{
+			return new DataTemplate(() =>
+			{
+				var typeView = new TypeView();
+				// Each item must expose Type and Multiplier properties.
+				typeView.SetBinding(TypeView.TypeProperty, new Binding("Type"));
+				typeView.SetBinding(TypeView.MultiplierProperty, new Binding("Multiplier"));
+				return typeView;
+			});
 		}
 	}
 }

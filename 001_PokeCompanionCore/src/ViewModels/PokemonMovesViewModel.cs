@@ -183,7 +183,7 @@ namespace PokeCompanion.Core.ViewModels
             {
                 case MoveSource.Level:
                 case MoveSource.Item:
-                    move.SourceDetailObject = move.SourceDetail;
+                    move.SourceDetailObject = new[] { move.SourceDetail };
                     break;
                 case MoveSource.Breed:
 
@@ -207,7 +207,7 @@ namespace PokeCompanion.Core.ViewModels
 
                     break;
                 case MoveSource.PreEvolution:
-                    move.SourceDetailObject = _allPokemon.FirstOrDefault(p => p.Key == move.SourceDetail);
+                    move.SourceDetailObject = _allPokemon.Where(p => p.Key == move.SourceDetail).Take(1).ToList();
                     break;
                 case MoveSource.AttacksTrainer:
                     // SourceDetail names one or more Game flags, matched without regard to case.

@@ -571,6 +571,34 @@ namespace PokeCompanion.Core.ViewModels
 
         private void OnImportShowdownCommandExecute()
         {
+            _userDialogs.Prompt(new PromptConfig
+            {
+                Title = AppResources.TeamDetailViewModel_ImportPrompt_Title,
+                OkText = AppResources.TeamDetailViewModel_ImportPrompt_OkText,
+                CancelText = AppResources.AlertDialog_Action_Cancel,
+                IsCancellable = true,
+                InputType = InputType.Default,
+                OnAction = async (result) =>
+                {
+                    try
+                    {
+                        if (result.Ok && !string.IsNullOrWhiteSpace(result.Text))
+                        {
+                            // The first team of the text is loaded; a text with no team header
+                            // keeps this team's name and game.
+                            var team = (await _showdownImportExportService.Import(result.Text, TeamBuilderViewModel.AllPokemon?.ToArray(), AllNatures, null, TeamBuilderViewModel.AllItems?.ToArray())).First();
+                            team.Name = string.IsNullOrEmpty(team.Name) ? Team?.Name : team.Name;
+                            team.Game = team.Game == Game.None ? SelectedGame : team.Game;
+                            await LoadTeam(team, fromExternal: true);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        Microsoft.AppCenter.Crashes.Crashes.TrackError(ex);
+                        _userDialogs.Alert(AppResources.TeamDetailViewModel_ImportFailed_Message, AppResources.AlertDialog_Title_Error, AppResources.AlertDialog_Action_OK);
+                    }
+                }
+            });
         }
 
         /// <summary>

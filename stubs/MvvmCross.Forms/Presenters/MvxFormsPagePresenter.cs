@@ -98,6 +98,7 @@ namespace MvvmCross.Forms.Presenters
                 case MvxPagePresentationAttribute root when page is FlyoutPage flyoutRoot:
                     // Forms takes a FlyoutPage as MainPage only once it has Flyout and Detail.
                     _pendingRoot = flyoutRoot;
+                    ShowPendingRoot();
                     break;
 
                 case MvxPagePresentationAttribute root:
@@ -122,7 +123,7 @@ namespace MvvmCross.Forms.Presenters
             if (navigation == null)
                 return false;
 
-            var modal = navigation.ModalStack.LastOrDefault(p => Holds(p, viewModel));
+            var modal = navigation.ModalStack.LastOrDefault(p => IsPageOf(p, viewModel) || p is NavigationPage n && IsPageOf(n.RootPage, viewModel));
             if (modal != null)
             {
                 if (modal != navigation.ModalStack.Last())
@@ -131,7 +132,7 @@ namespace MvvmCross.Forms.Presenters
                 return true;
             }
 
-            var page = AllPages(FormsApplication.MainPage).FirstOrDefault(p => p is IMvxPage mvxPage && mvxPage.ViewModel == viewModel);
+            var page = navigation.ModalStack.Prepend(FormsApplication.MainPage).SelectMany(AllPages).FirstOrDefault(p => IsPageOf(p, viewModel));
             switch (page?.Parent)
             {
                 case NavigationPage navigationPage when navigationPage.CurrentPage == page && navigationPage.RootPage != page:
@@ -175,8 +176,8 @@ namespace MvvmCross.Forms.Presenters
         private static Page Wrap(Page page, bool wrapInNavigationPage)
             => wrapInNavigationPage ? new NavigationPage(page) { Title = page.Title, IconImageSource = page.IconImageSource } : page;
 
-        private static bool Holds(Page page, IMvxViewModel viewModel)
-            => AllPages(page).Any(p => p is IMvxPage mvxPage && mvxPage.ViewModel == viewModel);
+        private static bool IsPageOf(Page page, IMvxViewModel viewModel)
+            => page is IMvxPage mvxPage && mvxPage.ViewModel == viewModel;
 
         /// <summary>The chain of pages on screen: top modal (or MainPage), then each container's shown child.</summary>
         private IEnumerable<Page> VisiblePages()

@@ -67,40 +67,40 @@ namespace MvvmCross.Navigation
 
         public event EventHandler<IMvxNavigateEventArgs> DidNavigate;
 
-        public Task<bool> Navigate<TViewModel>(IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
+        public async Task<bool> Navigate<TViewModel>(IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
             where TViewModel : IMvxViewModel
         {
             var viewModel = (TViewModel)_ioc.IoCConstruct(typeof(TViewModel));
             viewModel.Prepare();
-            return ShowNew(viewModel);
+            return await ShowNew(viewModel);
         }
 
-        public Task<bool> Navigate<TViewModel, TParameter>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
+        public async Task<bool> Navigate<TViewModel, TParameter>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
             where TViewModel : IMvxViewModel<TParameter>
         {
             var viewModel = (TViewModel)_ioc.IoCConstruct(typeof(TViewModel));
             viewModel.Prepare();
             viewModel.Prepare(param);
-            return ShowNew(viewModel);
+            return await ShowNew(viewModel);
         }
 
-        public Task<bool> Navigate(string path, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
+        public async Task<bool> Navigate(string path, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
         {
             var match = path == null ? Match.Empty : MvxUrl.Match(path);
             if (!match.Success)
-                return Task.FromResult(false);
+                return false;
             var values = match.Groups["query"].Value.Split('&', StringSplitOptions.RemoveEmptyEntries)
                 .Select(pair => pair.Split('=', 2))
                 .ToDictionary(pair => Uri.UnescapeDataString(pair[0]), pair => pair.Length > 1 ? Uri.UnescapeDataString(pair[1]) : string.Empty,
                     StringComparer.OrdinalIgnoreCase);
             var target = FindInitTarget(match.Groups["name"].Value, values);
             if (target == null)
-                return Task.FromResult(false);
+                return false;
 
             var viewModel = (IMvxViewModel)_ioc.IoCConstruct(target.DeclaringType);
             viewModel.Prepare();
             target.Invoke(viewModel, target.GetParameters().Select(p => (object)values[p.Name]).ToArray());
-            return ShowNew(viewModel);
+            return await ShowNew(viewModel);
         }
 
         public async Task<bool> Navigate(IMvxViewModel viewModel, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
