@@ -3,7 +3,6 @@
 // on one thread, and plays the user's touches (one input line each) on that thread.
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -23,6 +22,7 @@ namespace PokeCompanion.Device
         private Screen screen;
         private Exception crash;
         private Thread main;
+        private string home;
 
         public string Start(string dataDirectory, string[] intentArgs)
         {
@@ -32,6 +32,7 @@ namespace PokeCompanion.Device
             }
 
             // Android's runtime points HOME at the app's files folder (the personal folder the app keeps its database in).
+            this.home = Environment.GetEnvironmentVariable("HOME");
             Environment.SetEnvironmentVariable("HOME", Application.Context.FilesDir.AbsolutePath);
             _ = Application.AssetsDirectory;
             Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += (s, e) => this.Log(e.Exception);
@@ -77,12 +78,17 @@ namespace PokeCompanion.Device
             }
         }
 
-        public void Stop() => Looper.MainLooper.Quit();
+        public void Stop()
+        {
+            Looper.MainLooper.Quit();
+            Environment.SetEnvironmentVariable("HOME", this.home);
+        }
 
         // Android builds the launcher intent from the manifest, whose activities the [Activity] attributes make.
         private static Intent LauncherIntent(string[] args)
         {
-            Type launcher = Assembly.Load("PokeCompanion.Droid").GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)
+            Type launcher = System.Runtime.Loader.AssemblyLoadContext.GetLoadContext(typeof(Host).Assembly)
+                .LoadFromAssemblyName(new AssemblyName("PokeCompanion.Droid")).GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)
                 ?? throw new InvalidOperationException("No activity with MainLauncher = true in the app.");
             string url = args.FirstOrDefault(a => a.Contains("://"));
             var intent = new Intent(Application.Context, launcher)
@@ -127,7 +133,7 @@ namespace PokeCompanion.Device
                 {
                     try { work(); } finally { done.Set(); }
                 });
-                var watch = Stopwatch.StartNew();
+                var watch = System.Diagnostics.Stopwatch.StartNew();
                 while (!done.Wait(50))
                 {
                     if (this.crash != null || watch.ElapsedMilliseconds > timeoutMs)
@@ -143,7 +149,7 @@ namespace PokeCompanion.Device
         // Looks at the screen until it stops changing (and no background work is queued), as a user waits for the app.
         private string Settle(string note)
         {
-            var watch = Stopwatch.StartNew();
+            var watch = System.Diagnostics.Stopwatch.StartNew();
             string last = null;
             long stableSince = 0;
             while (true)

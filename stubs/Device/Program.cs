@@ -1,6 +1,7 @@
 // Stand-in for the phone's screen and touch on a console: `dotnet run --project stubs/Device -- [--data DIR]
 // [INTENT-URL] [key=value ...]` starts the app, prints its screen, then takes one touch per input line
-// (tap TEXT, type N TEXT, pick N TEXT, toggle N, back, sleep, resume, quit) and prints the screen again.
+// (tap TEXT, type N TEXT, pick N TEXT, toggle N, back, sleep, resume, quit) and prints the screen again;
+// errors the app raises on its main thread go to standard error, as to the phone's log.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -28,22 +29,22 @@ namespace PokeCompanion.Device
 
             using (Phone phone = Phone.Start(data, intent.ToArray()))
             {
-                Console.WriteLine(phone.Screen);
-                string line;
-                while ((line = Console.ReadLine()) != null)
+                string line = null;
+                do
                 {
-                    Console.WriteLine("> " + line);
-                    Console.WriteLine(phone.Send(line));
+                    if (line != null)
+                    {
+                        Console.WriteLine("> " + line);
+                        phone.Send(line);
+                    }
+
+                    Console.WriteLine(phone.Screen);
                     foreach (string entry in phone.TakeLog())
                     {
                         Console.Error.WriteLine(entry);
                     }
-
-                    if (line.Trim() == "quit")
-                    {
-                        break;
-                    }
                 }
+                while (line?.Trim() != "quit" && (line = Console.ReadLine()) != null);
             }
 
             return 0;

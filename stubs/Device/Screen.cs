@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
+using System.Text.RegularExpressions;
 using Acr.UserDialogs;
 using Android.App;
 using Xamarin.Essentials;
@@ -318,7 +319,9 @@ namespace PokeCompanion.Device
             switch (element)
             {
                 case Label label:
-                    this.Show(label.FormattedText?.ToString() ?? label.Text);
+                    this.Show(label.TextType == TextType.Html && label.Text != null
+                        ? System.Net.WebUtility.HtmlDecode(Regex.Replace(label.Text, "<[^>]*>", " "))
+                        : label.FormattedText?.ToString() ?? label.Text);
                     break;
                 case Button button:
                     this.Show(button.Text, "[" + button.Text + "]" + (button.IsEnabled ? string.Empty : " (disabled)"));
@@ -520,7 +523,7 @@ namespace PokeCompanion.Device
         // Text of an element: matched by tap (whole), shown shortened; inside a list row it joins the row's line.
         private void Show(string match, string shown = "")
         {
-            match = match?.Replace('\n', ' ').Trim();
+            match = match == null ? null : Regex.Replace(match, @"\s+", " ").Trim();
             shown = shown == string.Empty ? Shorten(match) : shown;
             foreach (var collector in this.collectors)
             {

@@ -11,8 +11,6 @@ namespace PokeCompanion.Core.Pages
     using PokeCompanion.Core.Extensions;
     using PokeCompanion.Core.ViewModels;
 
-    [MvxMasterDetailPagePresentation(Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class UsedSoftwarePage : MvxContentPage<UsedSoftwareViewModel>
     {
         /// <summary>

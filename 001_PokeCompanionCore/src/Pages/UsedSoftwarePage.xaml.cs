@@ -18,6 +18,9 @@ namespace PokeCompanion.Core.Pages
     [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail, WrapInNavigationPage = true)]
     public partial class UsedSoftwarePage : MvxContentPage<UsedSoftwareViewModel>
     {
+        private CustomTableView ContentTable;
+        private TableSection LibrariesTable;
+
         public UsedSoftwarePage()
         {
             InitializeComponent();
@@ -39,7 +42,7 @@ namespace PokeCompanion.Core.Pages
                 {
                     // DarkBackgroundColor must exist in application resources as a Color, or this
                     // lookup throws.
-                    libraryCell.On<iOS>().SetDefaultBackgroundColor((Color)Application.Current.Resources["DarkBackgroundColor"]);
+                    libraryCell.On<iOS>().SetDefaultBackgroundColor((Color)Xamarin.Forms.Application.Current.Resources["DarkBackgroundColor"]);
                 }
                 LibrariesTable.Add(libraryCell);
             }

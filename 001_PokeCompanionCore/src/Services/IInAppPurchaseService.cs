@@ -6,5 +6,6 @@ namespace PokeCompanion.Core.Services
     {
         Task AcknowledgeConsumeOpenPurchases();
         Task RestoreUnlockAsync(bool afterMigration);
+        Task<bool> PurchaseAsync(string productId);
     }
 }

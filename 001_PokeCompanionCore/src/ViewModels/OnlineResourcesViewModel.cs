@@ -33,7 +33,7 @@ namespace PokeCompanion.Core.ViewModels
         /// </summary>
         public ObservableCollection<OnlineResource> Data { get; } = new ObservableCollection<OnlineResource>();
 
-        public string LoadingMessage { get; } = Strings.OnlineResourcesPage_ListLoadingMessage;
+        public string LoadingMessage { get; } = Resources.AppResources.OnlineResourcesPage_ListLoadingMessage;
 
         #endregion
 

@@ -1,14 +1,17 @@
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
 using PokeCompanion.Core.ViewModels;
-using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace PokeCompanion.Core.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     [MvxTabbedPagePresentation(TabbedPosition.Tab, WrapInNavigationPage = false)]
-    public partial class InAppPurchasingSubscriptionPage : MvxContentPage<InAppPurchasingSubscriptionViewModel>
+    public partial class SponsorPage : MvxContentPage<SponsorViewModel>
     {
+        public SponsorPage()
+        {
+            InitializeComponent();
+        }
     }
 }
