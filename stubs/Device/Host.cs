@@ -17,12 +17,13 @@ namespace PokeCompanion.Device
     {
         /// <summary>How long the screen must stay unchanged to count as settled, and the longest wait for that.</summary>
         private const int QuietMs = 300, MaxWaitMs = 20000;
+        private const string DocumentsVariable = "XDG_DOCUMENTS_DIR";
 
         private readonly List<string> log = new List<string>();
         private Screen screen;
         private Exception crash;
         private Thread main;
-        private string home;
+        private string documents;
 
         public string Start(string dataDirectory, string[] intentArgs)
         {
@@ -31,9 +32,10 @@ namespace PokeCompanion.Device
                 Application.DataDirectory = Path.GetFullPath(dataDirectory);
             }
 
-            // Android's runtime points HOME at the app's files folder (the personal folder the app keeps its database in).
-            this.home = Environment.GetEnvironmentVariable("HOME");
-            Environment.SetEnvironmentVariable("HOME", Application.Context.FilesDir.AbsolutePath);
+            // On Android the personal folder (MyDocuments, where the app keeps its database) is the app's files folder;
+            // .NET on Linux takes that folder from XDG_DOCUMENTS_DIR.
+            this.documents = Environment.GetEnvironmentVariable(DocumentsVariable);
+            Environment.SetEnvironmentVariable(DocumentsVariable, Application.Context.FilesDir.AbsolutePath);
             _ = Application.AssetsDirectory;
             Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += (s, e) => this.Log(e.Exception);
 
@@ -60,7 +62,7 @@ namespace PokeCompanion.Device
 
             if (this.crash != null || !this.main.IsAlive)
             {
-                return this.Settle("the app is not running");
+                return this.crash != null ? "App stopped: " + this.crash : "(the app is not running)";
             }
 
             string note = null;
@@ -81,7 +83,7 @@ namespace PokeCompanion.Device
         public void Stop()
         {
             Looper.MainLooper.Quit();
-            Environment.SetEnvironmentVariable("HOME", this.home);
+            Environment.SetEnvironmentVariable(DocumentsVariable, this.documents);
         }
 
         // Android builds the launcher intent from the manifest, whose activities the [Activity] attributes make.
@@ -185,6 +187,11 @@ namespace PokeCompanion.Device
         // One touch, on the main thread; returns a note when nothing could take it.
         private string Touch(string[] words)
         {
+            if (this.screen == null)
+            {
+                return "nothing on the screen yet";
+            }
+
             string rest = words.Length > 1 ? string.Join(" ", words.Skip(1)) : null;
             int.TryParse(words.Length > 1 ? words[1] : null, out int n);
             string text = words.Length > 2 ? words[2] : null;

@@ -133,6 +133,10 @@ namespace PokeCompanion.Device
             {
                 this.Line("(home screen: the app is closed)");
             }
+            else if (!top.IsResumed)
+            {
+                this.Line("(home screen: the app is in the background)");
+            }
             else if (!(top is FormsAppCompatActivity) || main == null)
             {
                 this.Line("(" + (top.Title ?? top.GetType().Name) + ")");

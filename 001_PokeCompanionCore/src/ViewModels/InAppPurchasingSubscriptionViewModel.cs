@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading.Tasks;
 using Acr.UserDialogs;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
@@ -40,8 +41,8 @@ namespace PokeCompanion.Core.ViewModels
         {
             _navigationService = navigationService;
 
-            SubscribeCommand = new MvxAsyncCommand<PurchasableSubscription>(subscription =>
-                RunStoreAction(() => PurchaseService.PurchaseAsync(subscription.Products.First(p => p.IsSelected).Identifier)), _ => AllowExecution);
+            SubscribeCommand = new MvxAsyncCommand<PurchasableSubscription>(subscription => !AllowExecution ? Task.CompletedTask :
+                RunStoreAction(() => PurchaseService.PurchaseAsync(subscription.Products.First(p => p.IsSelected).Identifier)));
             ToggleRadioButtonCommand = new MvxCommand<RadioButton>(radioButton =>
             {
                 var selected = (SelectablePurchasableProduct)radioButton.BindingContext;
