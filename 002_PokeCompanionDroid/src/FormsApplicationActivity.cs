@@ -193,7 +193,7 @@ namespace PokeCompanion.Droid
                 {
                     IMvxNavigationService navigationService = Mvx.IoCProvider.Resolve<IMvxNavigationService>();
 
-                    Match match = Regex.Match(this.Intent.Data.ToString(), @"(?<protocol>[^:]+):\/\/(?<action>[^\/]+)");
+                    Match match = Regex.Match(this.Intent.Data.ToString(), @"(?<protocol>[^:]+):\/\/(?<action>[^\/?]+)");
                     if (match.Success)
                     {
                         string protocol = match.Groups["protocol"].Value?.ToLower();
@@ -205,6 +205,10 @@ namespace PokeCompanion.Droid
                             switch (action)
                             {
                                 case "team":
+                                    // As in the menu, a locked team builder opens the purchase page instead.
+                                    if (Metadata.GetDefaultLockedViewModels().Contains(nameof(TeamDetailViewModel)) && !appSettings.PurchasedUnlocks.Contains($"viewModel:{nameof(TeamDetailViewModel)}"))
+                                        navigationService.Navigate<InAppPurchasingRootViewModel>();
+                                    else
                                     navigationService.Navigate("mvx://team/?code=" + args["team"]);
                                     break;
 

@@ -181,7 +181,8 @@ namespace PokeCompanion.Device
             Page current = chain.Last();
             this.Line("== " + current.Title + " ==");
             var bar = new List<string>();
-            if (flyout != null && (!(flyout.Detail is NavigationPage detail) || detail.StackDepth == 1))
+            // Android shows the drawer button instead of the back arrow on a detail page without back button.
+            if (flyout != null && (!(flyout.Detail is NavigationPage detail) || detail.StackDepth == 1 || !NavigationPage.GetHasBackButton(detail.CurrentPage)))
             {
                 string menu = "☰ " + (string.IsNullOrEmpty(flyout.Flyout?.Title) ? "Menu" : flyout.Flyout.Title);
                 bar.Add("[" + menu + "]");
@@ -413,7 +414,7 @@ namespace PokeCompanion.Device
 
         private void DrawList(ListView list)
         {
-            if (list.Header is View header)
+            if (((IListViewController)list).HeaderElement is View header)
             {
                 this.Walk(header);
             }
@@ -426,7 +427,7 @@ namespace PokeCompanion.Device
                 this.DrawCell(cell, () => list.NotifyRowTapped(index, cell));
             }
 
-            if (list.Footer is View footer)
+            if (((IListViewController)list).FooterElement is View footer)
             {
                 this.Walk(footer);
             }
@@ -481,8 +482,8 @@ namespace PokeCompanion.Device
                     break;
                 case SwitchCell toggle:
                     this.Show(toggle.Text);
-                    this.toggles.Add(() => toggle.On = !toggle.On);
-                    this.Show(null, "switch " + this.toggles.Count + ": " + (toggle.On ? "on" : "off"));
+                    this.toggles.Add(() => toggle.On = toggle.IsEnabled ? !toggle.On : toggle.On);
+                    this.Show(null, "switch " + this.toggles.Count + ": " + (toggle.On ? "on" : "off") + (toggle.IsEnabled ? string.Empty : " (disabled)"));
                     break;
                 case EntryCell entry:
                     this.Show(entry.Label);

@@ -2,7 +2,8 @@
 // The activity hosts one Forms Application: LoadApplication makes it the current one; the activity's
 // start, pause and resume are passed on to it as Start, Sleep and Resume. As the renderers would, it sends
 // Appearing to the pages that come on screen and Disappearing to those that leave it, after every change of
-// MainPage, a Detail, a navigation or modal stack, or a tab.
+// MainPage, a Detail, a navigation or modal stack, or a tab. The back button goes to the top page first
+// (a modal page closes itself); only when no page takes it does the activity end.
 using System.Collections.Generic;
 using System.Linq;
 using global::Android.OS;
@@ -75,6 +76,15 @@ namespace Xamarin.Forms.Platform.Android
             }
 
             this.onScreen = now;
+        }
+
+        public override void OnBackPressed()
+        {
+            Page top = this.application?.MainPage?.Navigation.ModalStack.LastOrDefault() ?? this.application?.MainPage;
+            if (top?.SendBackButtonPressed() != true)
+            {
+                base.OnBackPressed();
+            }
         }
 
         protected override void OnStart()

@@ -30,8 +30,7 @@ namespace PokeCompanion.Tests
     public class BackendTests
     {
         // These go through the app's own HttpClientService (002); the lead defines POKECOMPANION_DROID once the
-        // test project references PokeCompanion.Droid. ReportSponsoringPurchase reads Device.RuntimePlatform, so
-        // Forms must be initialised first (done by the app start, SplashScreen -> Forms.Init).
+        // test project references PokeCompanion.Droid. The sponsor report needs Forms started: see SyncAndPurchaseTests.
         [Fact]
         public async Task SharedTeamIsReturnedByItsCode()
         {
@@ -54,19 +53,6 @@ namespace PokeCompanion.Tests
 
             Assert.DoesNotContain("ERROR", code);
             Assert.Equal("Progress::e30=", await service.DownloadProgressDataAsync(code));
-        }
-
-        [Fact(Skip = "Needs Forms started on the device stand-in")]
-        public async Task ReportedSponsorIsListed()
-        {
-            _ = TestBackend.Url;
-            var service = new HttpClientService();
-            var name = "Sponsor " + Guid.NewGuid().ToString("N");
-
-            await service.ReportSponsoringPurchase(name, "sponsor@example.org", Guid.NewGuid().ToString(), 2.5, "EUR");
-
-            var sponsor = Assert.Single(await service.GetSponsors(), s => s.Name == name);
-            Assert.Equal(2.5, sponsor.Value);
         }
 
         [Fact]

@@ -68,6 +68,7 @@ namespace PokeCompanion.Core.Controls
             view.Children.Clear();
             if (view.PrimaryView != null)
             {
+                view.PrimaryView.GestureRecognizers.Remove(view._tap);
                 view.PrimaryView.GestureRecognizers.Add(view._tap);
                 view.Children.Add(view.PrimaryView);
             }

@@ -20,10 +20,9 @@ namespace PokeCompanion.Core.Helpers
             if ((game & Game.GenerationI) == game || (game & Game.GenerationII) == game)
             {
                 // Stat experience term: se 65535 gives floor(sqrt 65534) = 255, then 256/4 = 64,
-                // capped to 63. se 100 gives 10/4 = 2.5, which stays unrounded until the final
-                // floor.
+                // capped to 63. se 100 gives floor(10/4) = 2.
                 var sevSqrt = Math.Floor(Math.Sqrt(se > 0 ? se - 1 : 0));
-                var c = (sevSqrt + 1d) / 4d;
+                var c = Math.Floor((sevSqrt + 1d) / 4d);
 
                 if (c > 63)
                 {
@@ -65,7 +64,7 @@ namespace PokeCompanion.Core.Helpers
                 // Floors after each step, in this order. Base 100, dv 31, level 50 gives 120,
                 // nature 1.1 gives 132, and friendship 70 (floor(700/255) = 2, factor 1.02) gives
                 // 134. Then av is added.
-                return Convert.ToInt32(Math.Floor(Math.Floor(Math.Floor((2 * baseValue + dv) * level / 100f + 5f) * factor) * friendshipFactor) + av);
+                return Convert.ToInt32(Math.Floor(Math.Floor(Math.Floor((2 * baseValue + dv) * level / 100f + 5f) * Math.Round(factor, 2)) * friendshipFactor) + av);
             }
             else
             {
@@ -74,7 +73,7 @@ namespace PokeCompanion.Core.Helpers
 
                 // Base 100, dv 31, ev 252 (adds 63), level 50 and nature 1.1 give floor(152 * 1.1)
                 // = 167.
-                return Convert.ToInt32(Math.Floor(Math.Floor((2 * baseValue + dv + Math.Floor(ev / 4f)) * level / 100d + 5d) * factor));
+                return Convert.ToInt32(Math.Floor(Math.Floor((2 * baseValue + dv + Math.Floor(ev / 4f)) * level / 100d + 5d) * Math.Round(factor, 2)));
             }
         }
 

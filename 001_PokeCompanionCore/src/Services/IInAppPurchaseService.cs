@@ -6,6 +6,7 @@ namespace PokeCompanion.Core.Services
     {
         Task AcknowledgeConsumeOpenPurchases();
         Task RestoreUnlockAsync(bool afterMigration);
-        Task<bool> PurchaseAsync(string productId);
+        /// <summary>The store's purchase id once the purchase went through, else null.</summary>
+        Task<string> PurchaseAsync(string productId);
     }
 }

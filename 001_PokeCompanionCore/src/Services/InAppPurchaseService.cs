@@ -66,13 +66,13 @@ namespace PokeCompanion.Core.Services
             }
         }
 
-        public async Task<bool> PurchaseAsync(string productId)
+        public async Task<string> PurchaseAsync(string productId)
         {
             var billing = InAppBillingPlatformWrapper.Implementation;
             if (!await billing.ConnectAsync())
             {
                 _messenger.Publish(new InAppPurchaseResponse(this, false, AppResources.InAppPurchase_ErrorConnectingStore));
-                return false;
+                return null;
             }
             try
             {
@@ -80,7 +80,7 @@ namespace PokeCompanion.Core.Services
                 var purchase = await billing.PurchaseAsync(productId, itemType);
                 var done = purchase != null && await FinishAsync(billing, purchase);
                 _messenger.Publish(new InAppPurchaseResponse(this, done, done ? AppResources.InAppPurchase_PurchaseSuccessful : purchase == null ? AppResources.InAppPurchase_ErrorPurchasingProduct : AppResources.InAppPurchase_ErrorPurchaseActivation));
-                return done;
+                return done ? purchase.Id : null;
             }
             finally
             {

@@ -49,7 +49,7 @@ namespace PokeCompanion.Core.Services
             var teams = new List<Team>();
             var currentTeam = new Team();
             Regex teamRegex = new Regex(@"===\s\[gen(?<gen>\d+)(?<type>[^\]]+)\]\s(?<name>.+)\s===");
-            Regex primaryRegex = new Regex(@"((?<nickname>[^(]+)\((?<name>[^)]{2,})\)|(?<poke>[^(@]+))(\s\((?<gender>(M|F))\))?(\s@\s(?<item>.+))?");
+            Regex primaryRegex = new Regex(@"((?<nickname>[^(]+)\((?<name>[^)]{2,})\)|(?<poke>[^(@]*[^(@\s]))(\s\((?<gender>(M|F))\))?(\s@\s(?<item>.+))?");
             Regex abilityRegex = new Regex(@"Ability: (?<name>.+)");
             Regex natureRegex = new Regex(@"(?<name>.+)\sNature");
             Regex levelregEx = new Regex(@"Level: (?<level>\d+)");
@@ -94,7 +94,8 @@ namespace PokeCompanion.Core.Services
                     }
                     else
                     {
-                        var primaryMatch = primaryRegex.Match(line);
+                        // Only a line that no other pattern reads names a new member.
+                        var primaryMatch = new[] { abilityRegex, natureRegex, levelregEx, shinyRegex, evRegex, dvRegex, moveRegex }.Any(r => r.IsMatch(line)) ? Match.Empty : primaryRegex.Match(line);
 
                         if (primaryMatch.Success)
                         {
@@ -130,7 +131,7 @@ namespace PokeCompanion.Core.Services
 
                                 if (!string.IsNullOrWhiteSpace(primaryMatch.Groups["nickname"]?.Value))
                                 {
-                                    member.Nickname = primaryMatch.Groups["nickname"]?.Value;
+                                    member.Nickname = primaryMatch.Groups["nickname"]?.Value.Trim();
                                 }
                                 // Gender is always overwritten. When the line has no gender, the
                                 // member gets the empty group value.

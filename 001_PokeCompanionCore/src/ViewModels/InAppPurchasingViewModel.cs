@@ -132,9 +132,10 @@ namespace PokeCompanion.Core.ViewModels
 
             await RunStoreAction(async () =>
             {
-                if (await PurchaseService.PurchaseAsync(productId) && reportSponsor)
+                var purchaseId = await PurchaseService.PurchaseAsync(productId);
+                if (purchaseId != null && reportSponsor)
                 {
-                    await HttpClientService.ReportSponsoringPurchase(Name, Mail, productId, product.MicrosPrice / 1000000d, product.CurrencyCode);
+                    await HttpClientService.ReportSponsoringPurchase(Name, Mail, purchaseId, product.MicrosPrice / 1000000d, product.CurrencyCode);
                 }
             });
         }

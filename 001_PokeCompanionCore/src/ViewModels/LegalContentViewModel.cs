@@ -20,7 +20,7 @@ namespace PokeCompanion.Core.ViewModels
             Title = parameter[0];
             // The text in the app's language first, e.g. "de.Imprint", else the plain one.
             var content = GetContent($"{CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToLower()}.{parameter[1]}");
-            content = !string.IsNullOrEmpty(content) ? content : GetContent(parameter[1]);
+            content = (!string.IsNullOrEmpty(content) ? content : GetContent(parameter[1]))?.Replace("%AppName%", Xamarin.Essentials.AppInfo.Name);
 
             // Only the body's inner markup is shown, so the page's own colours apply.
             if (content != null && content.Contains("<body>"))

@@ -60,7 +60,8 @@ namespace PokeCompanion.Core.ViewModels
                 // CommandParameter binding in the page's tile template.
                 return GetCommand<OnlineResource>(async onlineResource =>
                 {
-                    await NavigationService.Navigate(onlineResource.Url);
+                    if (!await NavigationService.Navigate(onlineResource.Url))
+                        await Xamarin.Essentials.Browser.OpenAsync(onlineResource.Url, new Xamarin.Essentials.BrowserLaunchOptions { LaunchMode = Xamarin.Essentials.BrowserLaunchMode.SystemPreferred });
                 });
             }
         }

@@ -91,7 +91,7 @@ namespace PokeCompanion.Droid.DependencyServices
                     Name = a.GetName().Name,
                     UsedVersion = (a.GetCustomAttribute<AssemblyInformationalVersionAttribute>()?.InformationalVersion ?? a.GetName().Version.ToString()).Split('+')[0],
                     Description = (a.GetCustomAttribute<AssemblyDescriptionAttribute>()?.Description ?? a.GetCustomAttribute<AssemblyProductAttribute>()?.Product)?.Trim(),
-                    ProjectUrl = a.GetCustomAttributes<AssemblyMetadataAttribute>().FirstOrDefault(m => m.Key == "RepositoryUrl")?.Value
+                    ProjectUrl = a.GetCustomAttributes<AssemblyMetadataAttribute>().FirstOrDefault(m => m.Key == "RepositoryUrl")?.Value ?? "https://www.nuget.org/packages/" + a.GetName().Name
                 })
                 .ToList();
         }
