@@ -1,18 +1,12 @@
 // Stand-in for Xamarin.Essentials Preferences, written from this app's calls. Values persist in
 // preferences.json in the app's data folder (FileSystem.AppDataDirectory), so they survive a restart.
-using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
-using System.Text.Json;
 
 namespace Xamarin.Essentials
 {
     public static class Preferences
     {
-        private static readonly object gate = new object();
-        private static string loadedPath;
-        private static System.DateTime loadedStamp;
-        private static Dictionary<string, string> values;
+        private static readonly ValuesFile File = new ValuesFile("preferences.json");
 
         public static string Get(string key, string defaultValue) => Read(key) ?? defaultValue;
 
@@ -33,50 +27,8 @@ namespace Xamarin.Essentials
 
         public static void Set(string key, float value) => Write(key, value.ToString("R", CultureInfo.InvariantCulture));
 
-        private static string Read(string key)
-        {
-            lock (gate)
-            {
-                return Load().TryGetValue(key, out var value) ? value : null;
-            }
-        }
+        private static string Read(string key) => File.Read(key);
 
-        private static void Write(string key, string value)
-        {
-            lock (gate)
-            {
-                var current = Load();
-                if (value == null)
-                {
-                    current.Remove(key);
-                }
-                else
-                {
-                    current[key] = value;
-                }
-
-                string temp = loadedPath + ".tmp";
-                File.WriteAllText(temp, JsonSerializer.Serialize(current));
-                File.Move(temp, loadedPath, true);
-                loadedStamp = File.GetLastWriteTimeUtc(loadedPath);
-            }
-        }
-
-        // Reads the file again when the data folder or the file changed (another app data folder, a wiped one).
-        private static Dictionary<string, string> Load()
-        {
-            string path = Path.Combine(FileSystem.AppDataDirectory, "preferences.json");
-            var stamp = File.Exists(path) ? File.GetLastWriteTimeUtc(path) : System.DateTime.MinValue;
-            if (path != loadedPath || stamp != loadedStamp)
-            {
-                values = File.Exists(path)
-                    ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(path)) ?? new Dictionary<string, string>()
-                    : new Dictionary<string, string>();
-                loadedPath = path;
-                loadedStamp = stamp;
-            }
-
-            return values;
-        }
+        private static void Write(string key, string value) => File.Write(key, value);
     }
 }
