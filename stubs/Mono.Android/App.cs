@@ -3,8 +3,8 @@
 //   Context.ExternalIntents - intents for other apps (e.g. a web address to view);
 //   Android.Widget.Toast.Shown - toasts shown;
 //   Application.DataDirectory / Application.AssetsDirectory  - the app's data folder and the APK's assets folder;
-//   Context.StartActivity(new Intent(...)) then Looper.MainLooper.RunUntilIdle() - starts an activity as Android does;
-//   Activity.Stack (bottom..top) and Activity.Current (top) - the activities alive now;
+//   Context.StartActivity(new Intent(...)) then Looper.Loop() - starts an activity as Android does;
+//   Activity.Current (top) - the activity the user sees;
 //   Activity.Current.OnBackPressed() - the back button;
 //   Activity.SendToBackground() / Activity.BringToForeground() - the user leaves the app and comes back.
 using System;
@@ -85,12 +85,6 @@ namespace Android.App
         private static readonly List<Activity> stack = new List<Activity>();
 
         private bool stopped;
-
-        /// <summary>Stand-in extra: the activities alive now, bottom first.</summary>
-        public static IReadOnlyList<Activity> Stack
-        {
-            get { lock (stack) { return stack.ToList(); } }
-        }
 
         /// <summary>Stand-in extra: the top activity, the one the user sees (null when the app is closed).</summary>
         public static Activity Current

@@ -120,8 +120,6 @@ namespace Android.Content
             return this;
         }
 
-        public string GetStringExtra(string name) => this.extras?.GetString(name);
-
         public override string ToString() => $"Intent {{ act={this.Action} dat={this.Data} cmp={this.ComponentType?.FullName} }}";
     }
 }

@@ -85,8 +85,6 @@ namespace Java.Util
 
         public string Language => this.language;
 
-        public string Country => this.country;
-
         public override string ToString() => this.country.Length == 0 ? this.language : this.language + "_" + this.country;
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for Android.OS.Looper / Handler (Mono.Android), written from this app's calls.
-// Stand-in extras for the host: RunUntilIdle() runs queued and due work on the calling thread,
-// Loop() runs until Quit(). The thread that runs the loop is the main thread; a
+// Stand-in extras for the host: Loop() runs queued and due work on the calling thread until Quit(). The thread that runs the loop is the main thread; a
 // SynchronizationContext posting to this looper is installed on it.
 using System;
 using System.Collections.Generic;
@@ -18,8 +17,6 @@ namespace Android.OS
 
         public static Looper MainLooper => main;
 
-        public static Looper MyLooper() => main.Thread == System.Threading.Thread.CurrentThread ? main : null;
-
         public System.Threading.Thread Thread { get; private set; }
 
         public bool IsCurrentThread => this.Thread == System.Threading.Thread.CurrentThread;
@@ -32,14 +29,6 @@ namespace Android.OS
             {
                 this.queue.Add((Now + Math.Max(0, delayMs), this.sequence++, action));
                 Monitor.PulseAll(this.gate);
-            }
-        }
-
-        internal void Remove(Action action)
-        {
-            lock (this.gate)
-            {
-                this.queue.RemoveAll(e => e.action == action);
             }
         }
 
@@ -90,17 +79,6 @@ namespace Android.OS
             }
         }
 
-        /// <summary>Stand-in extra: runs queued and due work on the calling thread until nothing due is left.</summary>
-        public void RunUntilIdle()
-        {
-            this.Attach();
-            Action action;
-            while ((action = this.TakeDue(out _)) != null)
-            {
-                Run(action);
-            }
-        }
-
         // Work that throws goes to AndroidEnvironment.UnhandledExceptionRaiser; unhandled, it ends the loop.
         private static void Run(Action action)
         {
@@ -111,12 +89,6 @@ namespace Android.OS
             catch (Exception e) when (Android.Runtime.AndroidEnvironment.RaiseUnhandled(e))
             {
             }
-        }
-
-        /// <summary>Stand-in extra: true when work is queued (due or later).</summary>
-        public bool HasPending
-        {
-            get { lock (this.gate) { return this.queue.Count > 0; } }
         }
 
         /// <summary>Runs the loop on the calling thread until Quit().</summary>
@@ -205,8 +177,6 @@ namespace Android.OS
 
         public Handler(Looper looper) => this.looper = looper ?? Looper.MainLooper;
 
-        public Looper Looper => this.looper;
-
         public bool Post(Action action)
         {
             this.looper.Enqueue(action, 0);
@@ -218,7 +188,5 @@ namespace Android.OS
             this.looper.Enqueue(action, delayMillis);
             return true;
         }
-
-        public void RemoveCallbacks(Action action) => this.looper.Remove(action);
     }
 }

@@ -36,12 +36,6 @@ namespace Android.Views
         public event EventHandler Click;
 
         public string ContentDescription { get; set; }
-
-        public bool PerformClick()
-        {
-            this.Click?.Invoke(this, EventArgs.Empty);
-            return this.Click != null;
-        }
     }
 
     public class ViewTreeObserver : Java.Lang.Object
@@ -66,21 +60,6 @@ namespace Android.Views
             lock (this.listeners)
             {
                 this.listeners.Remove(victim);
-            }
-        }
-
-        /// <summary>Stand-in extra: the host laid out the window again (e.g. the keyboard opened or closed).</summary>
-        public void DispatchOnGlobalLayout()
-        {
-            IOnGlobalLayoutListener[] current;
-            lock (this.listeners)
-            {
-                current = this.listeners.ToArray();
-            }
-
-            foreach (var listener in current)
-            {
-                listener.OnGlobalLayout();
             }
         }
     }

@@ -1,5 +1,5 @@
 // Stand-in for Android.Gms.Ads (Xamarin.GooglePlayServices.Ads), written from this app's calls.
-// There is no ad server here: every ad request fails with "no fill", so banners and interstitials show nothing.
+// There is no ad server here: every ad request fails with "no fill", so interstitials show nothing.
 using System;
 
 namespace Android.Gms.Ads
@@ -16,41 +16,10 @@ namespace Android.Gms.Ads
 
     public class AdRequest : Java.Lang.Object
     {
-        public const int ErrorCodeNoFill = 3;
-
         public class Builder : Java.Lang.Object
         {
             public AdRequest Build() => new AdRequest();
         }
-    }
-
-    public abstract class AdListener : Java.Lang.Object
-    {
-        public virtual void OnAdLoaded()
-        {
-        }
-
-        public virtual void OnAdFailedToLoad(int errorCode)
-        {
-        }
-
-        public virtual void OnAdClosed()
-        {
-        }
-    }
-
-    // A banner: it loads nothing and takes no room.
-    public class AdView : Android.Views.View
-    {
-        public AdView(Android.Content.Context context)
-        {
-        }
-
-        public string AdUnitId { get; set; }
-
-        public AdListener AdListener { get; set; }
-
-        public void LoadAd(AdRequest request) => AdLoader.Fail(this.AdListener);
     }
 
     public class InterstitialAd : Java.Lang.Object
@@ -61,11 +30,12 @@ namespace Android.Gms.Ads
 
         public string AdUnitId { get; set; }
 
-        public AdListener AdListener { get; set; }
-
         public bool IsLoaded { get; private set; }
 
-        public void LoadAd(AdRequest request) => AdLoader.Fail(this.AdListener);
+        // The request fails with "no fill", so nothing is ever loaded.
+        public void LoadAd(AdRequest request)
+        {
+        }
 
         // Shows the ad when one is loaded; none ever is.
         public void Show()
@@ -73,16 +43,7 @@ namespace Android.Gms.Ads
             if (this.IsLoaded)
             {
                 this.IsLoaded = false;
-                this.AdListener?.OnAdClosed();
             }
-        }
-    }
-
-    internal static class AdLoader
-    {
-        public static void Fail(AdListener listener)
-        {
-            new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() => listener?.OnAdFailedToLoad(AdRequest.ErrorCodeNoFill));
         }
     }
 }

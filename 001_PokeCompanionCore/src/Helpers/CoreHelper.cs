@@ -33,7 +33,7 @@ namespace PokeCompanion.Core.Helpers
                 return Convert.ToInt32(Math.Floor(((baseValue + dv) * 2f + c) * level / 100d + b));
             }
 
-            // HitPoints keeps factor 1, so the nature never changes it.
+            // HP keeps factor 1, so the nature never changes it.
             var factor = 1f;
 
             switch (stat)

@@ -163,8 +163,8 @@ namespace PokeCompanion.Core.ViewModels
         }
 
         /// <summary>
-        /// Natures are hidden only when SelectedGame's flags all fall inside Generation1 |
-        /// Generation2. With Game.None, (x &amp; 0) == 0, so ShowNature is false.
+        /// Natures are hidden only when SelectedGame's flags all fall inside GenerationI |
+        /// GenerationII. With Game.None, (x &amp; 0) == 0, so ShowNature is false.
         /// </summary>
         public bool ShowNature => ((Game.GenerationI | Game.GenerationII) & SelectedGame) != SelectedGame;
 
@@ -786,7 +786,7 @@ namespace PokeCompanion.Core.ViewModels
 
             allTypes.RemoveAll(t => t == Type.Unknown);
             // These comparisons assume Game values are ordered by generation. At or below
-            // Generation5 Fairy is not offered; at or below Generation1 Dark and Steel are not
+            // GenerationV Fairy is not offered; at or below GenerationI Dark and Steel are not
             // offered either.
             if (Team.Game <= Game.GenerationV)
             {
