@@ -1,0 +1,13 @@
+using MvvmCross.Forms.Presenters.Attributes;
+using MvvmCross.Forms.Views;
+using PokeCompanion.Core.ViewModels;
+using Xamarin.Forms.Xaml;
+namespace PokeCompanion.Core.Pages
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	[MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, Position = MasterDetailPosition.Detail,
+		WrapInNavigationPage = true)]
+	public partial class TeamChooseMovePage : MvxContentPage<TeamChooseMoveViewModel>
+	{
+    }
+}
