@@ -465,14 +465,6 @@ namespace PokeCompanion.Core.Pages
             }
         }
 
-        private object LoadTypeTemplate()
-        {
-            var typeView = new TypeView();
-            // Binds to the whole item, so each list element is itself the type.
-            typeView.SetBinding(TypeView.TypeProperty, ".");
-            return typeView;
-        }
-
         private static DataTemplate CreatePokemonImageTemplate()
         {
             // The factory runs once per templated cell, so each cell gets its own grid and

@@ -19,16 +19,16 @@ namespace PokeCompanion.Core.Pages
     public class TypeWeaknessPage : MvxContentPage<TypeWeaknessViewModel>
     {
         private readonly IDeviceInfoService _deviceInfo;
-		private readonly IMvxMessenger _messenger;
-		private MvxSubscriptionToken _subscriptionToken;
-		private StackLayout ContentPanel;
-		private Grid AdMobGrid;
-		private AdMobView AdMobView;
+        private readonly IMvxMessenger _messenger;
+        private MvxSubscriptionToken _subscriptionToken;
+        private StackLayout ContentPanel;
+        private Grid AdMobGrid;
+        private AdMobView AdMobView;
 
-		public TypeWeaknessPage()
+        public TypeWeaknessPage()
         {
             _deviceInfo = Mvx.IoCProvider.Resolve<IDeviceInfoService>();
-			_messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
+            _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
             InitializeComponent();
         }
 
