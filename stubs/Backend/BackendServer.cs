@@ -70,13 +70,14 @@ namespace Backend
                 return Locked(() => state.CloudSync.TryGetValue(code, out var data) ? data : "ERROR: unknown code");
             });
 
-            // Team sharing: the code is short (the app treats input under 10 characters as a code).
-            app.MapPost("/apps/dex-companion/setteam", (TeamRequest team) => Locked(() =>
+            // Team sharing: the code is short (the app treats input under 10 characters as a code); the link to share
+            // is a web link under this service's address whose last path segment is the code (what the app's import reads).
+            app.MapPost("/apps/dex-companion/setteam", (TeamRequest team, HttpRequest request) => Locked(() =>
             {
                 var code = NewCode(6, state.Teams);
                 state.Teams[code] = team.Data;
                 Save();
-                return Results.Json(new { Code = code, Url = "dexc://team?team=" + code });
+                return Results.Json(new { Code = code, Url = "https://" + request.Host + "/apps/dex-companion/team/" + code });
             }));
             app.MapPost("/apps/dex-companion/getteam", (TeamRequest team) => Locked(() =>
                 state.Teams.TryGetValue(CleanCode(team.Code), out var data) ? Results.Json(new { Data = data }) : Results.NotFound(new { })));

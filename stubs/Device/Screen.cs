@@ -73,14 +73,18 @@ namespace PokeCompanion.Device
                 return "tap what?";
             }
 
-            var hit = this.taps.FirstOrDefault(t => string.Equals(t.Text.Trim(), text, StringComparison.OrdinalIgnoreCase));
-            hit = hit.Act != null ? hit : this.taps.FirstOrDefault(t => t.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
-            if (hit.Act == null)
+            // "TEXT #N" takes the N-th of the elements with that text.
+            Match nth = Regex.Match(text, @"^(.*\S)\s+#(\d+)$");
+            int skip = nth.Success ? int.Parse(nth.Groups[2].Value) - 1 : 0;
+            text = nth.Success ? nth.Groups[1].Value : text;
+            var hits = this.taps.Where(t => string.Equals(t.Text.Trim(), text, StringComparison.OrdinalIgnoreCase)).ToList();
+            hits = hits.Count > 0 ? hits : this.taps.Where(t => t.Text.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
+            if (skip < 0 || skip >= hits.Count)
             {
-                return "nothing to tap with the text \"" + text + "\"";
+                return "nothing to tap with the text \"" + text + "\"" + (nth.Success ? " #" + (skip + 1) : string.Empty);
             }
 
-            hit.Act();
+            hits[skip].Act();
             return null;
         }
 
@@ -91,7 +95,8 @@ namespace PokeCompanion.Device
                 return "no entry " + n;
             }
 
-            this.inputs[n - 1](text);
+            // The two characters \n stand for a line break (a pasted text of several lines).
+            this.inputs[n - 1](text.Replace("\\n", "\n"));
             return null;
         }
 
@@ -213,7 +218,8 @@ namespace PokeCompanion.Device
                 }
             }
 
-            this.titleView = NavigationPage.GetTitleView(current);
+            // The title bar shows the title view of the nearest page that has one (a tab's or its tabbed page's).
+            this.titleView = chain.AsEnumerable().Reverse().Select(NavigationPage.GetTitleView).FirstOrDefault(v => v != null);
             if (this.titleView != null)
             {
                 this.Walk(this.titleView, true);
@@ -391,6 +397,13 @@ namespace PokeCompanion.Device
             if (tapGestures.Count > 0)
             {
                 string text = this.EndCollect().Match;
+                if (text.Length == 0)
+                {
+                    // Without a text of its own a tappable element (a frame around an icon) is named by its image.
+                    text = Inside(element).OfType<Image>().Select(i => SourceName(i.Source)).FirstOrDefault(n => n != null) ?? string.Empty;
+                    this.Show(text);
+                }
+
                 this.taps.Add((text, () => tapGestures.ForEach(g => g.SendTapped((View)element))));
             }
         }
@@ -548,6 +561,8 @@ namespace PokeCompanion.Device
             text = text?.Replace('\n', ' ').Trim();
             return text == null || text.Length <= MaxShown ? text : text.Substring(0, MaxShown) + "…";
         }
+
+        private static IEnumerable<Element> Inside(Element element) => element.LogicalChildren.SelectMany(c => new[] { c }.Concat(Inside(c)));
 
         private static string SourceName(ImageSource source) => source is FileImageSource file ? file.File : null;
     }

@@ -39,7 +39,7 @@ namespace PokeCompanion.Tests
 
             var (code, url) = await service.SetTeamData("eyJOYW1lIjoiVGVhbSJ9");
 
-            Assert.Equal("dexc://team?team=" + code, url);
+            Assert.Equal(TestBackend.Url.Replace("http://", "https://") + "/apps/dex-companion/team/" + code, url);
             Assert.Equal("eyJOYW1lIjoiVGVhbSJ9", await service.GetTeamFromCode(code));
         }
 

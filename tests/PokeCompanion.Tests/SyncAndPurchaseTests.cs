@@ -166,6 +166,24 @@ namespace PokeCompanion.Tests
             }
         }
 
+        // Job 61: each product's [Buy] tries that product: the store holds the fourth (team builder), whose activation the
+        // server refuses, while the first is not paid.
+        [Fact]
+        public void EachProductsBuyButtonTriesThatProduct()
+        {
+            using (var phone = StartFresh())
+            {
+                phone.Send("tap Menu");
+                phone.Send("tap Team builder");
+                PutInStore(Metadata.INAPPPURCHASE_TEAMBUILDER_IDENTIFIER);
+                Assert.Contains("could not be purchased", phone.Send("tap Buy #1"));
+                phone.Send("tap OK");
+                Assert.Contains("could not be activated", phone.Send("tap Buy #4"));
+                phone.Send("tap OK");
+                Assert.Contains("Team builder · Locked", phone.Send("tap Menu"));
+            }
+        }
+
         [Fact]
         public void TipWithSponsorListingReachesTheSponsorRanking()
         {
@@ -193,6 +211,10 @@ namespace PokeCompanion.Tests
                 phone.Send("tap Menu");
                 phone.Send("tap Sponsors");
                 Assert.Contains(name + " A", phone.Screen);
+                Assert.Contains(name + " B", phone.Screen);
+
+                // Job 64: the search field of the sponsor page's title bar finds a sponsor by name.
+                Assert.DoesNotContain(name + " A", phone.Send("type 1 " + name + " B"));
                 Assert.Contains(name + " B", phone.Screen);
 
                 // A tip removes no ads.

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using PokeCompanion.Core.DependencyServices;
 using PokeCompanion.Core.Model.Data;
@@ -38,7 +40,7 @@ namespace PokeCompanion.Tests
         public async Task MenuEntryAndSharedTeamLinkOpenThePurchasePageWhileLocked()
         {
             _ = TestBackend.Url;
-            var (_, url) = await new HttpClientService().SetTeamData("eyJuYW1lIjoiU2hhcmVkIn0=");
+            var (code, _) = await new HttpClientService().SetTeamData("eyJuYW1lIjoiU2hhcmVkIn0=");
             string data = Path.Combine(Path.GetTempPath(), "pokecompanion-team-" + Guid.NewGuid().ToString("N"));
             using (var phone = Phone.Start(data))
             {
@@ -50,10 +52,48 @@ namespace PokeCompanion.Tests
                 Assert.Contains("== Unlocks ==", phone.Screen);
             }
 
-            using (var phone = Phone.Start(data, url))
+            using (var phone = Phone.Start(data, "dexc://team?team=" + code))
             {
                 Assert.Contains("== Unlocks ==", phone.Screen);
                 Assert.DoesNotContain("Shared", phone.Screen);
+            }
+        }
+
+        // Jobs 30, 36, 39 on the team page, opened behind the lock by its intent URL: a pasted two-member Showdown text
+        // fills two slots, the uncovered types leave out None, and the link Copy link made imports that team again.
+        [Fact]
+        public async Task TeamPageImportsShowdownTextAndItsCopiedLinkAndListsUncoveredTypesWithoutNone()
+        {
+            _ = TestBackend.Url;
+            var (code, _) = await new HttpClientService().SetTeamData(Convert.ToBase64String(Encoding.UTF8.GetBytes("{\"Name\":\"Shared\",\"Game\":\"Sword\"}")));
+            string data = Path.Combine(Path.GetTempPath(), "pokecompanion-team-" + Guid.NewGuid().ToString("N"));
+            using (var phone = Phone.Start(data))
+            {
+                phone.Send("tap Accept");
+                phone.Send("tap Save");
+            }
+
+            using (var phone = Phone.Start(data, "mvx://team/?code=" + code))
+            {
+                Assert.Contains("entry 1: \"Shared\"", phone.Screen);
+                string link = Regex.Match(phone.Send("tap Copy link"), @"clipboard: (\S+)").Groups[1].Value;
+                Assert.StartsWith("https://", link);
+                phone.Send("tap OK");
+
+                phone.Send("tap Import (Showdown)");
+                phone.Send("type 1 " + Showdown.Replace("\n", "\\n"));
+                var lines = phone.Send("tap Import").Split('\n').ToList();
+                Assert.Equal(new[] { "[Pikachu]", "[Raticate]" }, lines.Where(l => l == "[Pikachu]" || l == "[Raticate]"));
+                Assert.Equal(4, lines.Count(l => l == "[Add Pokémon]"));
+                var uncovered = lines.Skip(lines.IndexOf("Weak against") + 1).TakeWhile(l => !l.StartsWith("No move of the team")).ToList();
+                Assert.Contains("Fairy", uncovered);
+                Assert.DoesNotContain("Water", uncovered);
+                Assert.DoesNotContain("None", uncovered);
+
+                phone.Send("tap Import");
+                phone.Send("type 1 " + link);
+                Assert.DoesNotContain("could not be imported", phone.Send("tap Import"));
+                Assert.Equal(6, phone.Screen.Split('\n').Count(l => l == "[Add Pokémon]"));
             }
         }
 

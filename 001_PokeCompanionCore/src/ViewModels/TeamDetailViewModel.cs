@@ -784,7 +784,7 @@ namespace PokeCompanion.Core.ViewModels
         {
             var allTypes = Enum.GetValues(typeof(Type)).Cast<Type>().ToList();
 
-            allTypes.RemoveAll(t => t == Type.Unknown);
+            allTypes.RemoveAll(t => t == Type.Unknown || t == Type.None);
             // These comparisons assume Game values are ordered by generation. At or below
             // GenerationV Fairy is not offered; at or below GenerationI Dark and Steel are not
             // offered either.
