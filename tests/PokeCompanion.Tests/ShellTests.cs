@@ -139,7 +139,8 @@ namespace PokeCompanion.Tests
             }
         }
 
-        // Jobs 47, 50, 51, 52: language, tile width, keep screen on and weakness in the list are kept after a restart.
+        // Jobs 47, 50, 51, 52: language, tile width, keep screen on and weakness in the list are kept after a restart;
+        // after choosing Deutsch the settings, the menu and the titles are German.
         [Fact]
         public void SettingsChoicesAreKeptAfterARestart()
         {
@@ -153,17 +154,23 @@ namespace PokeCompanion.Tests
                 phone.Send("toggle 2");
                 Assert.Contains("Keep screen on · switch 1: on", phone.Screen);
                 phone.Send("tap Language");
-                Assert.Contains("== Settings ==", phone.Send("tap Deutsch"));
-                Assert.Contains("Language · Deutsch", phone.Screen);
+                Assert.Contains("== Einstellungen ==", phone.Send("tap Deutsch"));
+                Assert.Contains("Sprache · Deutsch", phone.Screen);
+                Assert.Contains("Team-Builder · Gesperrt", phone.Send("tap Menü"));
+                Assert.Contains("Typen-Schwächen", phone.Screen);
             }
 
             using (var phone = Start(data))
             {
-                Open(phone, "Settings");
-                Assert.Contains("Language · Deutsch", phone.Screen);
-                Assert.Contains("Column width · 120 %", phone.Screen);
-                Assert.Contains("Keep screen on · switch 1: on", phone.Screen);
-                Assert.Contains("Show weaknesses in the list · switch 2: off", phone.Screen);
+                Assert.Contains("== Pokédex ==", phone.Screen);
+                phone.Send("tap Menü");
+                Assert.Contains("== Typen-Schwächen ==", phone.Send("tap Typen-Schwächen"));
+                phone.Send("tap Menü");
+                phone.Send("tap Einstellungen");
+                Assert.Contains("Sprache · Deutsch", phone.Screen);
+                Assert.Contains("Spaltenbreite · 120 %", phone.Screen);
+                Assert.Contains("Bildschirm anlassen · switch 1: on", phone.Screen);
+                Assert.Contains("Schwächen in der Liste zeigen · switch 2: off", phone.Screen);
             }
         }
 
