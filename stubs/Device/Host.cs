@@ -3,6 +3,7 @@
 // on one thread, and plays the user's touches (one input line each) on that thread.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,6 +25,7 @@ namespace PokeCompanion.Device
         private Exception crash;
         private Thread main;
         private string documents;
+        private CultureInfo culture, uiCulture;
 
         public string Start(string dataDirectory, string[] intentArgs)
         {
@@ -37,6 +39,11 @@ namespace PokeCompanion.Device
             this.documents = Environment.GetEnvironmentVariable(DocumentsVariable);
             Environment.SetEnvironmentVariable(DocumentsVariable, Application.Context.FilesDir.AbsolutePath);
             _ = Application.AssetsDirectory;
+
+            // The app sets the default cultures for its language; they belong to this process, not to the next start.
+            this.culture = CultureInfo.DefaultThreadCurrentCulture;
+            this.uiCulture = CultureInfo.DefaultThreadCurrentUICulture;
+
             Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += (s, e) => this.Log(e.Exception);
 
             Intent intent = LauncherIntent(intentArgs);
@@ -84,6 +91,8 @@ namespace PokeCompanion.Device
         {
             Looper.MainLooper.Quit();
             Environment.SetEnvironmentVariable(DocumentsVariable, this.documents);
+            CultureInfo.DefaultThreadCurrentCulture = this.culture;
+            CultureInfo.DefaultThreadCurrentUICulture = this.uiCulture;
         }
 
         // Android builds the launcher intent from the manifest, whose activities the [Activity] attributes make.
