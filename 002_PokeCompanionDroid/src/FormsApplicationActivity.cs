@@ -209,7 +209,7 @@ namespace PokeCompanion.Droid
                                     if (Metadata.GetDefaultLockedViewModels().Contains(nameof(TeamDetailViewModel)) && !appSettings.PurchasedUnlocks.Contains($"viewModel:{nameof(TeamDetailViewModel)}"))
                                         navigationService.Navigate<InAppPurchasingRootViewModel>();
                                     else
-                                    navigationService.Navigate("mvx://team/?code=" + args["team"]);
+                                        navigationService.Navigate("mvx://team/?code=" + args["team"]);
                                     break;
 
                                 case "pokemon":

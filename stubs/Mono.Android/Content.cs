@@ -160,11 +160,6 @@ namespace Android.Content.PM
 
         private static XElement manifest;
 
-        /// <summary>
-        /// Stand-in extra: the store that installed the app, as the host says (null: installed by hand, as with adb).
-        /// </summary>
-        public static string InstallerPackageName { get; set; }
-
         // The app's AndroidManifest.xml, which the app assembly carries as the embedded resource "AndroidManifest.xml".
         internal static XElement Manifest
         {
@@ -212,7 +207,8 @@ namespace Android.Content.PM
                 throw new ArgumentException("Unknown package " + packageName);
             }
 
-            return InstallerPackageName;
+            // Installed by hand (as with adb): no store.
+            return null;
         }
 
         public class NameNotFoundException : Exception
@@ -228,8 +224,6 @@ namespace Android.Content.PM
         public string Id { get; private set; }
 
         public string ShortLabel { get; private set; }
-
-        public string LongLabel { get; private set; }
 
         public Android.Graphics.Drawables.Icon Icon { get; private set; }
 
@@ -253,11 +247,7 @@ namespace Android.Content.PM
                 return this;
             }
 
-            public Builder SetLongLabel(string label)
-            {
-                this.info.LongLabel = label;
-                return this;
-            }
+            public Builder SetLongLabel(string label) => this;
 
             public Builder SetIntent(Intent intent)
             {

@@ -150,7 +150,10 @@ namespace Plugin.InAppBilling
 
 namespace Plugin.InAppBilling.Abstractions
 {
-    /// <summary>Checks a purchase's signed data with the app's own verifier.</summary>
+    /// <summary>
+    /// Checks a purchase's signed data with the app's own verifier. Nothing calls it; it keeps the namespace, which
+    /// SponsorPurchaseViewModel names in a using.
+    /// </summary>
     public interface IInAppBillingVerifyPurchase
     {
         Task<bool> VerifyPurchase(string signedData, string signature, string productId = null, string transactionId = null);

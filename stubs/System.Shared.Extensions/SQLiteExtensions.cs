@@ -27,26 +27,6 @@ namespace System.Shared.Extensions
                     await connection.QueryAsync<T2>(statements[1]).ConfigureAwait(false));
         }
 
-        public static (IEnumerable<T1>, IEnumerable<T2>, IEnumerable<T3>, IEnumerable<T4>, IEnumerable<T5>, IEnumerable<T6>) FindWithQueryAll<T1, T2, T3, T4, T5, T6>(this SQLiteConnection connection, string sql)
-            where T1 : new() where T2 : new() where T3 : new() where T4 : new() where T5 : new() where T6 : new()
-        {
-            var statements = Split(sql, 6);
-            return (connection.Query<T1>(statements[0]), connection.Query<T2>(statements[1]), connection.Query<T3>(statements[2]),
-                    connection.Query<T4>(statements[3]), connection.Query<T5>(statements[4]), connection.Query<T6>(statements[5]));
-        }
-
-        public static async Task<(IEnumerable<T1>, IEnumerable<T2>, IEnumerable<T3>, IEnumerable<T4>, IEnumerable<T5>, IEnumerable<T6>)?> FindWithQueryAllAsync<T1, T2, T3, T4, T5, T6>(this SQLiteAsyncConnection connection, string sql)
-            where T1 : new() where T2 : new() where T3 : new() where T4 : new() where T5 : new() where T6 : new()
-        {
-            var statements = Split(sql, 6);
-            return (await connection.QueryAsync<T1>(statements[0]).ConfigureAwait(false),
-                    await connection.QueryAsync<T2>(statements[1]).ConfigureAwait(false),
-                    await connection.QueryAsync<T3>(statements[2]).ConfigureAwait(false),
-                    await connection.QueryAsync<T4>(statements[3]).ConfigureAwait(false),
-                    await connection.QueryAsync<T5>(statements[4]).ConfigureAwait(false),
-                    await connection.QueryAsync<T6>(statements[5]).ConfigureAwait(false));
-        }
-
         // sqlite prepares one statement at a time, so the text is cut at each ';' outside quotes.
         private static string[] Split(string sql, int count)
         {

@@ -1,16 +1,12 @@
 // Stand-in for Android.Gms.Ads (Xamarin.GooglePlayServices.Ads), written from this app's calls.
 // There is no ad server here: every ad request fails with "no fill", so interstitials show nothing.
-using System;
-
 namespace Android.Gms.Ads
 {
     public static class MobileAds
     {
-        internal static string ApplicationId { get; private set; }
-
+        // No ad server here: nothing to set up.
         public static void Initialize(Android.Content.Context context, string applicationId)
         {
-            ApplicationId = applicationId ?? throw new ArgumentNullException(nameof(applicationId));
         }
     }
 
@@ -30,7 +26,7 @@ namespace Android.Gms.Ads
 
         public string AdUnitId { get; set; }
 
-        public bool IsLoaded { get; private set; }
+        public bool IsLoaded { get; }
 
         // The request fails with "no fill", so nothing is ever loaded.
         public void LoadAd(AdRequest request)
@@ -40,10 +36,6 @@ namespace Android.Gms.Ads
         // Shows the ad when one is loaded; none ever is.
         public void Show()
         {
-            if (this.IsLoaded)
-            {
-                this.IsLoaded = false;
-            }
         }
     }
 }

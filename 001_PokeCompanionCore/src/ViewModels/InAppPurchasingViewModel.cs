@@ -91,7 +91,7 @@ namespace PokeCompanion.Core.ViewModels
         }
 
         /// <summary>
-        /// The store stand-in lists no prices, so products carry none.
+        /// Products are listed from the metadata, without store prices.
         /// </summary>
         protected virtual void LoadProducts()
         {

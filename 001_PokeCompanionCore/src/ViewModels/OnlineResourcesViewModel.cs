@@ -11,6 +11,7 @@ using PokeCompanion.Core.Model.Messages;
 using PokeCompanion.Core.Model.Settings;
 using PokeCompanion.Core.Services;
 using PokeCompanion.Resources;
+using Xamarin.Essentials;
 using Xamarin.Forms;
 
 namespace PokeCompanion.Core.ViewModels
@@ -61,7 +62,7 @@ namespace PokeCompanion.Core.ViewModels
                 return GetCommand<OnlineResource>(async onlineResource =>
                 {
                     if (!await NavigationService.Navigate(onlineResource.Url))
-                        await Xamarin.Essentials.Browser.OpenAsync(onlineResource.Url, new Xamarin.Essentials.BrowserLaunchOptions { LaunchMode = Xamarin.Essentials.BrowserLaunchMode.SystemPreferred });
+                        await Browser.OpenAsync(onlineResource.Url, new BrowserLaunchOptions { LaunchMode = BrowserLaunchMode.SystemPreferred });
                 });
             }
         }

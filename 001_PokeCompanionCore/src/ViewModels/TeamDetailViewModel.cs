@@ -602,10 +602,10 @@ namespace PokeCompanion.Core.ViewModels
         }
 
         /// <summary>
-        /// Returns the team's Code and NativeAppUrl pair from the service. The same guards as Save
+        /// Returns the TeamUrl and NativeAppUrl pair from the service. The same guards as Save
         /// apply, so a team with neither a name nor a game is never uploaded.
         /// </summary>
-        private async Task<(bool success, (string Code, string NativeAppUrl) teamInfo)> UploadTeam()
+        private async Task<(bool success, (string TeamUrl, string NativeAppUrl) teamInfo)> UploadTeam()
         {
             if (Team is null)
             {

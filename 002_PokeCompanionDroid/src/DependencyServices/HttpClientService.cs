@@ -29,6 +29,7 @@ namespace PokeCompanion.Droid.DependencyServices
     public class HttpClientService : IHttpClientService
     {
         public static string ApiUrl => Environment.GetEnvironmentVariable("POKECOMPANION_API_URL") ?? "https://api.example";
+
         #region Affiliates
 
         public async Task<int> GetAffiliateCount(string uniqueID)
