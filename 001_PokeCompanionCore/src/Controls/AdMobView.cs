@@ -65,7 +65,7 @@ namespace PokeCompanion.Core.Controls
             }
 
             _messenger = Mvx.IoCProvider.Resolve<IMvxMessenger>();
-            // The strong reference keeps the handler alive without the view holding onto it.
+            // The messenger holds the handler weakly; the token field keeps it alive with the view.
             // Unsubscribing in Dispose or the finalizer releases it.
             _subscriptionToken = _messenger.Subscribe<AppEvent>(e =>
             {
@@ -80,7 +80,7 @@ namespace PokeCompanion.Core.Controls
                         ForceLayout();
                     }
                 }
-            }, MvxReference.Strong);
+            }, MvxReference.Weak);
         }
 
         /// <summary>
