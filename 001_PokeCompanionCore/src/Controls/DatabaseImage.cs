@@ -105,6 +105,7 @@ namespace PokeCompanion.Core.Controls
                         {
                             MainThread.BeginInvokeOnMainThread(() =>
                             {
+                                if (!string.Equals(image.DatabaseSource, newValue as string, StringComparison.Ordinal)) return;
                                 // The factory builds a fresh MemoryStream on each call, so the
                                 // image can be re-read after the first stream is consumed.
                                 var source = ImageSource.FromStream(() => new System.IO.MemoryStream(imageData.Data));
@@ -112,6 +113,7 @@ namespace PokeCompanion.Core.Controls
                                 // key factory reads it.
                                 source.ClassId = targetSource;
                                 image.Source = source;
+                                if (image.ResetImageSizeOnNull && image.WidthRequest == 0) image.WidthRequest = -1;
                                 int imageHeight = imageData.Height;
                                 int imageWidth = imageData.Width;
 
@@ -132,6 +134,7 @@ namespace PokeCompanion.Core.Controls
                         {
                             MainThread.BeginInvokeOnMainThread(() =>
                             {
+                                if (!string.Equals(image.DatabaseSource, newValue as string, StringComparison.Ordinal)) return;
                                 image.Source = null;
                                 if (image.ResetImageSizeOnNull)
                                 {
@@ -145,6 +148,7 @@ namespace PokeCompanion.Core.Controls
                     {
                         MainThread.BeginInvokeOnMainThread(() =>
                         {
+                            if (!string.Equals(image.DatabaseSource, newValue as string, StringComparison.Ordinal)) return;
                             image.Source = null;
                             if (image.ResetImageSizeOnNull)
                             {
