@@ -224,6 +224,9 @@ namespace PokeCompanion.Tests
                 Assert.Equal("99", Between(phone.Screen, "Atk (90)", "Def (55)")[0]);
 
                 phone.Send("tap HP (60)");
+                // An IV typed past the int range is kept at its maximum.
+                phone.Send("type 2 99999999999");
+                Assert.Contains("entry 2: \"31\"", phone.Screen);
                 phone.Send("type 3 252");
                 phone.Send("tap Atk (90)");
                 phone.Send("type 5 252");

@@ -450,7 +450,7 @@ namespace PokeCompanion.Core.Controls
                 view.BaseValueSpan.Text = $"({view.Base})";
             }
 
-            OnNaturePropertyChanged(bindable, oldvalue, newvalue);
+            OnGamePropertyChanged(bindable, oldvalue, newvalue);
         }
 
         private static void OnNaturePropertyChanged(BindableObject bindable, object oldvalue, object newvalue)
@@ -657,7 +657,7 @@ namespace PokeCompanion.Core.Controls
                 // Every non-digit is stripped, so "1a2" becomes 12, and an empty result counts as
                 // 0.
                 string input = Regex.Replace(entry.Text, "[^0-9]+", string.Empty);
-                int currentValue = System.Convert.ToInt32(!string.IsNullOrEmpty(input) ? input : "0");
+                int currentValue = int.TryParse(!string.IsNullOrEmpty(input) ? input : "0", out int parsedValue) ? parsedValue : int.MaxValue;
                 // The value is clamped to the slider's range. If it was out of range, the entry
                 // text is rewritten instead. That rewrite raises TextChanged again with the
                 // clamped value, which then passes and sets DV. For example, "45" with a maximum
@@ -685,7 +685,7 @@ namespace PokeCompanion.Core.Controls
             if (entry != null)
             {
                 string input = Regex.Replace(entry.Text, "[^0-9]+", string.Empty);
-                int currentValue = System.Convert.ToInt32(!string.IsNullOrEmpty(input) ? input : "0");
+                int currentValue = int.TryParse(!string.IsNullOrEmpty(input) ? input : "0", out int parsedValue) ? parsedValue : int.MaxValue;
                 // This uses the same clamp-then-rewrite round trip as DV, bounded by BoostSlider's
                 // current maximum for the selected game.
                 int validatedValue = currentValue.Clamp(System.Convert.ToInt32(this.BoostSlider.Minimum), System.Convert.ToInt32(this.BoostSlider.Maximum));
@@ -729,10 +729,10 @@ namespace PokeCompanion.Core.Controls
                     return;
                 }
 
-                // Non-digits are stripped and empty input becomes 0. The value is passed on
-                // without clamping to the slider range.
+                // Non-digits are stripped and empty input becomes 0. The value is clamped to the
+                // slider range before it is passed on.
                 string input = Regex.Replace(entry.Text, "[^0-9]+", string.Empty);
-                int currentValue = System.Convert.ToInt32(!string.IsNullOrEmpty(input) ? input : "0");
+                int currentValue = (int.TryParse(!string.IsNullOrEmpty(input) ? input : "0", out int parsedValue) ? parsedValue : int.MaxValue).Clamp(System.Convert.ToInt32(this.FriendshipSlider.Minimum), System.Convert.ToInt32(this.FriendshipSlider.Maximum));
 
                 if(Friendship != currentValue)
                 {
