@@ -232,7 +232,7 @@ namespace PokeCompanion.Core.Model.Settings
             // cloud.
             set
             {
-                if (SetValueIfDifferent(UseCloudSync, nameof(UseCloudSync), value) && _cloudSyncService.SupportCloudSync)
+                if (SetValueIfDifferent(UseCloudSync, nameof(UseCloudSync), value) && value && _cloudSyncService.SupportCloudSync)
                 {
                     ulong timeStamp = 0;
 
