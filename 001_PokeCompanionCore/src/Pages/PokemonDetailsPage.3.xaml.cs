@@ -11,7 +11,6 @@ using Xamarin.Forms.Xaml;
 
 namespace PokeCompanion.Core.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     [MvxMasterDetailPagePresentation(MasterDetailPosition.Detail, WrapInNavigationPage = true, Position = MasterDetailPosition.Detail)]
     public partial class PokemonDetailsPage : MvxContentPage<PokemonDetailsViewModel>
     {
