@@ -21,6 +21,11 @@ namespace PokeCompanion.Core.Pages
         public TeamDetailPage()
         {
             InitializeComponent();
+        }
+
+        protected override void OnViewModelSet()
+        {
+            base.OnViewModelSet();
 
             BindEvents();
         }
@@ -30,9 +35,9 @@ namespace PokeCompanion.Core.Pages
             // Only the property name from this args object is compared. Matching against nameof
             // keeps the filter in step if TeamData is renamed.
             MvxNotifyPropertyChangedEventArgs myProperty = new MvxNotifyPropertyChangedEventArgs(nameof(ViewModel.TeamData));
-            // Subscribe in the constructor so the grid is rebuilt each time TeamData is raised.
-            // The handler reads ViewModel, so ViewModel must already be set when the page is
-            // constructed.
+            // Subscribe once the view model is set so the grid is rebuilt each time TeamData is raised.
+            // The handler reads ViewModel, so this runs from OnViewModelSet rather than the
+            // constructor.
             this.ViewModel.MvxPropertyChanged += (sender, args) =>
             {
                 if(args.PropertyName == myProperty.PropertyName)
@@ -116,7 +121,7 @@ namespace PokeCompanion.Core.Pages
                    GridTeamPokemon.RowDefinitions.Add(new RowDefinition() { Height = new GridLength(this.ViewModel.HeaderCellSize, GridUnitType.Absolute) });
                   // On the first pass r runs from 0 to 3, adding four content rows. Those rows
                   // hold the ability line, the column headings and the move lines.
-                  for (; r < 4 * (i + 1); r++)
+                  for (; r < 7 * i + 4; r++)
                     {
                             GridTeamPokemon.RowDefinitions.Add(new RowDefinition() { Height = new GridLength(this.ViewModel.ContentCellSize, GridUnitType.Absolute) });
                     }
