@@ -708,6 +708,11 @@ namespace PokeCompanion.Core.ViewModels
         {
             // This steps through the active dex, not the national one. The range check stops
             // navigation at either end of that dex.
+            if (!Pokemon.PokedexNumber.ContainsKey(_activeDexType))
+            {
+                return;
+            }
+
             int targetDexNumber = Pokemon.PokedexNumber[_activeDexType] + add;
             if (targetDexNumber >= _minDexNumber && targetDexNumber <= _maxDexNumebr)
             {
