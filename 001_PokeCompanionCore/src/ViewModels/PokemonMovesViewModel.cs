@@ -139,8 +139,10 @@ namespace PokeCompanion.Core.ViewModels
                         allMoves[moveListPair.Key].Add(pokemonMove);
 
             // Games with no learnable moves are dropped, so the picker only offers generations
-            // that have content.
+            // that have content; when none has any, the newest game is kept with an empty list.
             _allMoves = allMoves.Where(m => m.Value.Any()).ToDictionary(m => m.Key, m => m.Value);
+            if (!_allMoves.Any())
+                _allMoves = allMoves.Take(1).ToDictionary(m => m.Key, m => m.Value);
 
             // The field already holds 0 on first load, so this setter returns early without
             // calling UpdateMoves; that is why ActiveMoves is built explicitly on the next line.
