@@ -227,8 +227,8 @@ namespace PokeCompanion.Core.ViewModels
                             if (!string.IsNullOrEmpty(member.ItemKey))
                             {
                                 // Items are resolved only inside the branch where Pokémon are
-                                // loaded, which assumes AllItems was loaded with them.
-                                member.Item = AllItems.FirstOrDefault(i => i.Key == member.ItemKey);
+                                // loaded, and stay null until AllItems has been loaded.
+                                member.Item = AllItems?.FirstOrDefault(i => i.Key == member.ItemKey);
                             }
                         }
                     }
