@@ -375,8 +375,13 @@ namespace PokeCompanion.Core.ViewModels
                 return;
             }
 
+            if (TeamBuilderViewModel.AllItems is null)
+            {
+                _userDialogs.Alert(AppResources.TeamDetailViewModel_AlertDialog_PokemonDataStillLoading, AppResources.AlertDialog_Title_Error, AppResources.AlertDialog_Action_OK);
+                return;
+            }
+
             // Only hold items and berries that have a description for the team's game are listed.
-            // AllItems is not null-checked here, unlike AllPokemon when choosing a Pokémon.
             var itemsToShow = TeamBuilderViewModel.AllItems.Where(i => (i.Category == AppResources.DB_ITEM_CATEGORY_CARRY_ITEM ||
                                                                         i.Category == AppResources.DB_ITEM_CATEGORY_BERRY) &&
                                                                         i.Descriptions.Any(d => (d.Game & Team.Game) == Team.Game)).ToArray();
