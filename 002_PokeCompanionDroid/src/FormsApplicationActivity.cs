@@ -81,7 +81,7 @@ namespace PokeCompanion.Droid
 
             Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser += (s, e) =>
             {
-                e.Handled = true;
+                e.Handled = false;
             };
 
             AndroidPlaystoreAudit.Instance.Run(this);
