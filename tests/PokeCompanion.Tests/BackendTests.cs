@@ -29,8 +29,8 @@ namespace PokeCompanion.Tests
 
     public class BackendTests
     {
-        // These go through the app's own HttpClientService (002); the lead defines POKECOMPANION_DROID once the
-        // test project references PokeCompanion.Droid. The sponsor report needs Forms started: see SyncAndPurchaseTests.
+        // These go through the app's own HttpClientService (002_PokeCompanionDroid).
+        // The sponsor report needs Forms started: see SyncAndPurchaseTests.
         [Fact]
         public async Task SharedTeamIsReturnedByItsCode()
         {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace PokeCompanion.Tests
 {
-    /// <summary>Pokédex jobs 5-20 (shared/gaps/jobs.md) through the phone stand-in, over the bundled data.db3.</summary>
+    /// <summary>The Pokédex through the phone stand-in, over the bundled data.db3.</summary>
     [Collection("Device")]
     public class PokedexTests
     {
@@ -43,7 +43,7 @@ namespace PokeCompanion.Tests
         static string[] Between(string screen, string from, string to) =>
             Lines(screen).SkipWhile(l => l != from).Skip(1).TakeWhile(l => l != to).ToArray();
 
-        [Fact] // job 5
+        [Fact]
         public void ListShowsTheNationalDexInNumberOrderWithTheTileData()
         {
             using (var phone = StartOnList())
@@ -55,7 +55,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 6
+        [Fact]
         public void SwitchingTheDexRefiltersAndIsKeptAfterRestart()
         {
             string data = NewDataFolder();
@@ -74,7 +74,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 7
+        [Fact]
         public void SearchMatchesTypesAbilitiesAndEvolutionNames()
         {
             using (var phone = StartOnList())
@@ -93,7 +93,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 9 (and the ! shortcuts of job 7)
+        [Fact]
         public void ProgressMarksFromListAndDetailsAreKeptAfterRestartAndFoundByShortcut()
         {
             string data = NewDataFolder();
@@ -124,7 +124,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 10
+        [Fact]
         public void WeaknessRowStaysHiddenWhileListTypesIsUnpaid()
         {
             using (var phone = StartOnList())
@@ -139,7 +139,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 11 and 16
+        [Fact]
         public void DetailsShowNeutralNatureMovesHabitatsAndEntriesButNoSpritesYet()
         {
             using (var phone = StartOnList())
@@ -157,7 +157,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 12
+        [Fact]
         public void PreviousAndNextStepThroughTheActiveDexAndStopAtItsEnds()
         {
             using (var phone = StartOnList())
@@ -181,7 +181,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 13
+        [Fact]
         public void EvolutionRowOpensTheEvolvedPokemon()
         {
             using (var phone = StartOnList())
@@ -196,7 +196,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 14
+        [Fact]
         public void SwitchingTheFormRecomputesTypesStatsAndWeaknessBuckets()
         {
             using (var phone = StartOnList())
@@ -213,7 +213,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 15: the stat calculator on the details page, EV total capped at 510
+        [Fact] // The stat calculator on the details page, EV total capped at 510
         public void StatCalculatorUsesNatureAndCapsTheEvTotalAtTheEditedStat()
         {
             using (var phone = StartOnList())
@@ -244,7 +244,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 15: CoreHelper.CalculateStat, one case per formula
+        [Fact] // CoreHelper.CalculateStat, one case per formula
         public void CalculateStatFollowsEachGamesFormula()
         {
             var neutral = new Nature();
@@ -267,7 +267,7 @@ namespace PokeCompanion.Tests
             Assert.Equal(142, CoreHelper.CalculateStat(Game.Shield, Stat.HP, 50, lowersAttack, 35, 31, 252, 0, 0));
         }
 
-        [Fact] // job 17, 18 and 19
+        [Fact]
         public void AllMovesAreGroupedSearchableAndExpandToTheirSource()
         {
             using (var phone = StartOnList())
@@ -279,19 +279,18 @@ namespace PokeCompanion.Tests
                 Assert.Equal("Volt Tackle", Between(phone.Screen, "By breeding", "From a pre-evolution")[0]);
                 Assert.Equal("Iron Tail", Between(phone.Screen, "From a move tutor", "From events")[0]);
 
-                // job 19: breeding partners from the JSON, trainer games from the flag names
+                // Breeding partners from the JSON, trainer games from the flag names
                 phone.Send("tap Volt Tackle");
                 Assert.Equal(new[] { "Direct", "Pikachu", "Electric", "Raichu", "Electric" }, Between(phone.Screen, "By breeding", "From a pre-evolution").Skip(5));
                 phone.Send("tap Iron Tail");
                 Assert.Equal(new[] { "Sword", "Shield" }, Between(phone.Screen, "From a move tutor", "From events").Skip(5));
 
-                // job 18
                 phone.Send("type 1 !special");
                 Assert.Equal(new[] { "Thunder Shock", "Thunderbolt" }, new[] { "Thunder Shock", "Thunderbolt", "Dig", "Growl", "Iron Tail" }.Where(m => Lines(phone.Screen).Contains(m)));
                 phone.Send("type 1 tail");
                 Assert.Equal(new[] { "Tail Whip", "Iron Tail" }, new[] { "Tail Whip", "Iron Tail", "Thunder Shock" }.Where(m => Lines(phone.Screen).Contains(m)));
 
-                // job 17: another generation shows only its own moves
+                // Another generation shows only its own moves
                 phone.Send("type 1 ");
                 phone.Send("pick 1 Generation VII");
                 Assert.Contains("Thunder Wave", Lines(phone.Screen));
@@ -299,7 +298,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 19: a move learnt from the pre-evolution names it
+        [Fact] // A move learnt from the pre-evolution names it
         public void PreEvolutionMoveExpandsToThePreEvolution()
         {
             using (var phone = StartOnList())
@@ -312,7 +311,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        [Fact] // job 20
+        [Fact]
         public void TypeChartMultipliesBothPickedTypes()
         {
             using (var phone = StartOnList())

@@ -59,7 +59,7 @@ namespace PokeCompanion.Tests
             File.WriteAllText(Path.Combine(data, "files", "preferences.json"), JsonSerializer.Serialize(values));
         }
 
-        // Jobs 1, 2: both first-start pages are modal, privacy pushed first, so terms shows on top; each is asked again
+        // Both first-start pages are modal, privacy pushed first, so terms shows on top; each is asked again
         // only while it is unanswered, and the choices stay editable from the settings.
         [Fact]
         public void FirstStartAsksTermsAndPrivacyUntilEachIsAnswered()
@@ -90,7 +90,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        // Jobs 3, 4: after an update from a version before 1.1 the transfer page asks; No keeps it, Yes transfers and
+        // After an update from a version before 1.1 the transfer page asks; No keeps it, Yes transfers and
         // opens the app; a later start does not ask again. Android offers no special migrations on the information page.
         [Fact]
         public void UpdateFromAnOldVersionAsksToTransferTheDataOnce()
@@ -139,7 +139,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        // Jobs 47, 50, 51, 52: language, tile width, keep screen on and weakness in the list are kept after a restart;
+        // Language, tile width, keep screen on and weakness in the list are kept after a restart;
         // after choosing Deutsch the settings, the menu and the titles are German.
         [Fact]
         public void SettingsChoicesAreKeptAfterARestart()
@@ -174,7 +174,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        // Jobs 48, 53, 55: the theme stays locked while nothing is bought, Android has no cloud key-value store (the
+        // The theme stays locked while nothing is bought, Android has no cloud key-value store (the
         // switch cannot be used), and restoring with nothing bought unlocks nothing.
         [Fact]
         public void ThemeCloudSyncAndRestoreAnswerAsAnUnpaidAndroidApp()
@@ -195,7 +195,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        // Job 54: deleting progress asks first; No keeps it, Yes empties it.
+        // Deleting progress asks first; No keeps it, Yes empties it.
         [Fact]
         public void DeleteProgressAsksBeforeEmptyingIt()
         {
@@ -218,7 +218,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        // Jobs 56, 68: the settings open the shop, the privacy choices, the contact page, the legal texts and the used
+        // The settings open the shop, the privacy choices, the contact page, the legal texts and the used
         // software, whose entries open their project pages.
         [Fact]
         public void SettingsOpenShopPrivacyContactLegalTextsAndUsedSoftware()
@@ -247,7 +247,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        // Jobs 42-46 and the version service: the information page shows the package's version, opens the shop, shares
+        // The information page shows the package's version (from the version service), opens the shop, shares
         // the personal link (the installation's identifier) and opens the developer's page; no beta-only entries.
         [Fact]
         public void InformationShowsTheVersionAndSharesThePersonalLink()
@@ -272,7 +272,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        // Jobs 40, 41: the resources of data.db3 as tiles; a tile opens its site in the browser.
+        // The resources of data.db3 as tiles; a tile opens its site in the browser.
         [Fact]
         public void OnlineResourcesOpenTheirSiteInTheBrowser()
         {
@@ -285,7 +285,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        // Job 66: a start from a push notification (its extras) shows the message and keeps it in the push file.
+        // A start from a push notification (its extras) shows the message and keeps it in the push file.
         [Fact]
         public void PushMessageAtStartIsShownAndKept()
         {

@@ -166,7 +166,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        // Job 61: each product's [Buy] tries that product: the store holds the fourth (team builder), whose activation the
+        // Each product's [Buy] tries that product: the store holds the fourth (team builder), whose activation the
         // server refuses, while the first is not paid.
         [Fact]
         public void EachProductsBuyButtonTriesThatProduct()
@@ -213,7 +213,7 @@ namespace PokeCompanion.Tests
                 Assert.Contains(name + " A", phone.Screen);
                 Assert.Contains(name + " B", phone.Screen);
 
-                // Job 64: the search field of the sponsor page's title bar finds a sponsor by name.
+                // The search field of the sponsor page's title bar finds a sponsor by name.
                 Assert.DoesNotContain(name + " A", phone.Send("type 1 " + name + " B"));
                 Assert.Contains(name + " B", phone.Screen);
 

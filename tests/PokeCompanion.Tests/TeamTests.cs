@@ -16,7 +16,7 @@ using Xunit;
 
 namespace PokeCompanion.Tests
 {
-    /// <summary>Team builder (jobs 21-39): the lock on the device, the Team rules and the Showdown parser.</summary>
+    /// <summary>Team builder: the lock on the device, the Team rules and the Showdown parser.</summary>
     [Collection("Device")]
     public class TeamTests
     {
@@ -59,7 +59,7 @@ namespace PokeCompanion.Tests
             }
         }
 
-        // Jobs 30, 36, 39 on the team page, opened behind the lock by its intent URL: a pasted two-member Showdown text
+        // The team page, opened behind the lock by its intent URL: a pasted two-member Showdown text
         // fills two slots, the uncovered types leave out None, and the link Copy link made imports that team again.
         [Fact]
         public async Task TeamPageImportsShowdownTextAndItsCopiedLinkAndListsUncoveredTypesWithoutNone()
