@@ -30,8 +30,7 @@ namespace AiForms.Layouts
 
         protected override SizeRequest OnMeasure(double widthConstraint, double heightConstraint)
         {
-            var size = Arrange(widthConstraint, heightConstraint, 0, 0, false);
-            return new SizeRequest(size);
+            return new SizeRequest(Arrange(widthConstraint, heightConstraint, 0, 0, false));
         }
 
         protected override void LayoutChildren(double x, double y, double width, double height)

@@ -73,11 +73,10 @@ namespace MvvmCross.Forms.Presenters
         protected virtual async Task ShowPage(Page page)
         {
             var attribute = page.GetType().GetCustomAttributes<MvxPagePresentationAttribute>(true).FirstOrDefault();
-            var application = FormsApplication;
             switch (attribute)
             {
                 case MvxModalPresentationAttribute modal:
-                    await application.MainPage.Navigation.PushModalAsync(Wrap(page, modal.WrapInNavigationPage));
+                    await FormsApplication.MainPage.Navigation.PushModalAsync(Wrap(page, modal.WrapInNavigationPage));
                     break;
 
                 case MvxTabbedPagePresentationAttribute tab when tab.Position == TabbedPosition.Tab:
@@ -103,16 +102,16 @@ namespace MvvmCross.Forms.Presenters
 
                 case MvxPagePresentationAttribute root:
                     // Root of master-detail or tabbed: the page replaces what is on screen.
-                    application.MainPage = Wrap(page, root.WrapInNavigationPage);
+                    FormsApplication.MainPage = Wrap(page, root.WrapInNavigationPage);
                     break;
 
                 default:
-                    if (_pendingRoot != null || application.MainPage is FlyoutPage)
+                    if (_pendingRoot != null || FormsApplication.MainPage is FlyoutPage)
                         await ShowDetail(RootFlyoutPage(), page, true);
-                    else if (application.MainPage is NavigationPage navigationPage)
+                    else if (FormsApplication.MainPage is NavigationPage navigationPage)
                         await navigationPage.PushAsync(page);
                     else
-                        application.MainPage = new NavigationPage(page);
+                        FormsApplication.MainPage = new NavigationPage(page);
                     break;
             }
         }

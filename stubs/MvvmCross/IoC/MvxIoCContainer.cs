@@ -125,8 +125,7 @@ namespace MvvmCross.IoC
             var ioc = Mvx.IoCProvider;
             foreach (var pair in pairs)
             {
-                var implementationType = pair.ImplementationType;
-                var lazy = new Lazy<object>(() => ioc.IoCConstruct(implementationType), LazyThreadSafetyMode.ExecutionAndPublication);
+                var lazy = new Lazy<object>(() => ioc.IoCConstruct(pair.ImplementationType), LazyThreadSafetyMode.ExecutionAndPublication);
                 foreach (var serviceType in pair.ServiceTypes)
                     ioc.RegisterSingleton(serviceType, () => lazy.Value);
             }
