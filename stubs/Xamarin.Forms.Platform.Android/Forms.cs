@@ -192,7 +192,7 @@ namespace Xamarin.Forms.Platform.Android
     {
         public override Size PixelScreenSize => new Size(1080, 1920);
 
-        public override Size ScaledScreenSize => new Size(1080 / this.ScalingFactor, 1920 / this.ScalingFactor);
+        public override Size ScaledScreenSize => new Size(this.PixelScreenSize.Width / this.ScalingFactor, this.PixelScreenSize.Height / this.ScalingFactor);
 
         public override double ScalingFactor => 2.625;
     }
