@@ -36,7 +36,7 @@ namespace PokeCompanion.Core.ViewModels
 
         private DexType _activeDexType;
         private int _minDexNumber;
-        private int _maxDexNumebr;
+        private int _maxDexNumber;
         private IList<TypeWeakness> _typeWeaknesses;
 
         private Pokemon _pokemon;
@@ -564,7 +564,7 @@ namespace PokeCompanion.Core.ViewModels
         {
             await base.Initialize();
 
-            (_minDexNumber, _maxDexNumebr) = _pokemonDatabaseRepository.GetDexRange(_activeDexType);
+            (_minDexNumber, _maxDexNumber) = _pokemonDatabaseRepository.GetDexRange(_activeDexType);
             // The weakness chart and the natures are loaded before ActiveForm is assigned further
             // down, because the ActiveForm setter runs UpdateWeaknesses and UpdateBestMoves at
             // once.
@@ -714,7 +714,7 @@ namespace PokeCompanion.Core.ViewModels
             }
 
             int targetDexNumber = Pokemon.PokedexNumber[_activeDexType] + add;
-            if (targetDexNumber >= _minDexNumber && targetDexNumber <= _maxDexNumebr)
+            if (targetDexNumber >= _minDexNumber && targetDexNumber <= _maxDexNumber)
             {
                 Func<Pokemon, bool> checkProperPoke = (p) => p?.PokedexNumber.ContainsKey(_activeDexType) == true && p.PokedexNumber[_activeDexType] == targetDexNumber; 
                 Pokemon targetPoke;
