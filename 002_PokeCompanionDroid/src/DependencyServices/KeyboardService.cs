@@ -36,9 +36,9 @@ namespace PokeCompanion.Droid.DependencyServices
         {
             if (_globalLayoutListener == null)
             {
-                var activty = CrossCurrentActivity.Current.Activity;
-                _globalLayoutListener = new GlobalLayoutListener(activty, this);
-                activty.Window.DecorView.ViewTreeObserver.AddOnGlobalLayoutListener(_globalLayoutListener);
+                var activity = CrossCurrentActivity.Current.Activity;
+                _globalLayoutListener = new GlobalLayoutListener(activity, this);
+                activity.Window.DecorView.ViewTreeObserver.AddOnGlobalLayoutListener(_globalLayoutListener);
             }
         }
 
