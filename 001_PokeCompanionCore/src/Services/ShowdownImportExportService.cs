@@ -52,7 +52,7 @@ namespace PokeCompanion.Core.Services
             Regex primaryRegex = new Regex(@"((?<nickname>[^(]+)\((?<name>[^)]{2,})\)|(?<poke>[^(@]*[^(@\s]))(\s\((?<gender>(M|F))\))?(\s@\s(?<item>.+))?");
             Regex abilityRegex = new Regex(@"Ability: (?<name>.+)");
             Regex natureRegex = new Regex(@"(?<name>.+)\sNature");
-            Regex levelregEx = new Regex(@"Level: (?<level>\d+)");
+            Regex levelRegex = new Regex(@"Level: (?<level>\d+)");
             Regex shinyRegex = new Regex(@"Shiny: Yes");
             Regex evRegex = new Regex(@"EVs:\s((?<hp>\d+)\sHP)?((\s\/\s)?(?<atk>\d+)\sAtk)?((\s\/\s)?(?<def>\d+)\sDef)?((\s\/\s)?(?<spa>\d+)\sSpA)?((\s\/\s)?(?<spd>\d+)\sSpD)?((\s\/\s)?(?<spe>\d+)\sSpe)?");
             Regex dvRegex = new Regex(@"IVs:\s((?<hp>\d+)\sHP)?((\s\/\s)?(?<atk>\d+)\sAtk)?((\s\/\s)?(?<def>\d+)\sDef)?((\s\/\s)?(?<spa>\d+)\sSpA)?((\s\/\s)?(?<spd>\d+)\sSpD)?((\s\/\s)?(?<spe>\d+)\sSpe)?");
@@ -95,7 +95,7 @@ namespace PokeCompanion.Core.Services
                     else
                     {
                         // Only a line that no other pattern reads names a new member.
-                        var primaryMatch = new[] { abilityRegex, natureRegex, levelregEx, shinyRegex, evRegex, dvRegex, moveRegex }.Any(r => r.IsMatch(line)) ? Match.Empty : primaryRegex.Match(line);
+                        var primaryMatch = new[] { abilityRegex, natureRegex, levelRegex, shinyRegex, evRegex, dvRegex, moveRegex }.Any(r => r.IsMatch(line)) ? Match.Empty : primaryRegex.Match(line);
 
                         if (primaryMatch.Success)
                         {
@@ -170,7 +170,7 @@ namespace PokeCompanion.Core.Services
                                 }
                                 else
                                 {
-                                    var levelMatch = levelregEx.Match(line);
+                                    var levelMatch = levelRegex.Match(line);
                                     if (levelMatch.Success)
                                     {
                                         member.Level = Convert.ToInt32(levelMatch.Groups["level"].Value);
