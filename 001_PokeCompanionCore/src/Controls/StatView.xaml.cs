@@ -811,10 +811,10 @@ namespace PokeCompanion.Core.Controls
             var secondVector = new System.Numerics.Vector3(System.Convert.ToSingle(secondColor.R), System.Convert.ToSingle(secondColor.G), System.Convert.ToSingle(secondColor.B));
 
             double dr = Math.Pow(firstVector.X - secondVector.X, 2);
-            double db = Math.Pow(firstVector.Y - secondVector.Y, 2);
-            double dg = Math.Pow(firstVector.Z - secondVector.Z, 2);
+            double dg = Math.Pow(firstVector.Y - secondVector.Y, 2);
+            double db = Math.Pow(firstVector.Z - secondVector.Z, 2);
 
-            float tmpValue = (System.Convert.ToSingle(Math.Sqrt(dr + db + dg))) / maxValue * middleMinusMinValue;
+            float tmpValue = (System.Convert.ToSingle(Math.Sqrt(dr + dg + db))) / maxValue * middleMinusMinValue;
 
             System.Numerics.Vector3 changeColor = secondVector - firstVector;
             var finalColor = firstVector + (changeColor * tmpValue);
