@@ -789,14 +789,14 @@ namespace PokeCompanion.Core.Controls
             int minValue = CoreHelper.CalculateStat(this.Game, this.Stat, this.Level, this.Nature, this.MinStatValue, 0, 0, 0, 0, 0);
             int maxValue = CoreHelper.CalculateStat(this.Game, this.Stat, this.Level, this.Nature, this.MaxStatValue, 31, 252, 65535, 200, 255) - minValue;
 
-            int middleMinusMinValue = currentValue - minValue;
+            int offset = currentValue - minValue;
             Color firstColor;
             Color secondColor;
             // Past the halfway point, the offset is re-based to the start of the upper half so the
             // second blend starts from MiddleStatColor.
-            if (maxValue / 2 < middleMinusMinValue)
+            if (maxValue / 2 < offset)
             {
-                middleMinusMinValue -= maxValue / 2;
+                offset -= maxValue / 2;
                 firstColor = this.MiddleStatColor;
                 secondColor = this.MaxStatColor;
             }
@@ -814,7 +814,7 @@ namespace PokeCompanion.Core.Controls
             double dg = Math.Pow(firstVector.Y - secondVector.Y, 2);
             double db = Math.Pow(firstVector.Z - secondVector.Z, 2);
 
-            float tmpValue = (System.Convert.ToSingle(Math.Sqrt(dr + dg + db))) / maxValue * middleMinusMinValue;
+            float tmpValue = (System.Convert.ToSingle(Math.Sqrt(dr + dg + db))) / maxValue * offset;
 
             System.Numerics.Vector3 changeColor = secondVector - firstVector;
             var finalColor = firstVector + (changeColor * tmpValue);
