@@ -876,8 +876,7 @@ namespace PokeCompanion.Core.ViewModels
                     progress[(ulong)SelectedGame].Add(number, ConvertFlagToString(flag));
                 }
 
-                string storableProgress = JsonConvert.SerializeObject(progress);
-                _settings.Progress = storableProgress;
+                _settings.Progress = JsonConvert.SerializeObject(progress);
             }
             finally
             {

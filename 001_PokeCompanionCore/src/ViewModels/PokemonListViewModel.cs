@@ -345,8 +345,7 @@ namespace PokeCompanion.Core.ViewModels
 						progress[(ulong)_selectedGame.Value].Add(number, ConvertFlagToString(flag));
 					}
 
-					var conv = JsonConvert.SerializeObject(progress);
-					_settings.Progress = conv;
+					_settings.Progress = JsonConvert.SerializeObject(progress);
 				}
 			}
 			finally
