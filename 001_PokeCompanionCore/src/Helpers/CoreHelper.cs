@@ -80,7 +80,7 @@ namespace PokeCompanion.Core.Helpers
         public static IEnumerable<Game> GetAllGames()
         {
             // Unboxes each value as ulong, so Game must use ulong as its underlying type.
-            var lastGame = (ulong)Enum.GetValues(typeof(Game)).Cast<ulong>().Max();
+            var lastGame = Enum.GetValues(typeof(Game)).Cast<ulong>().Max();
             // Yields every single bit up to the largest declared value, whether or not a member
             // names it.
             for (ulong i = 1; i <= lastGame; i <<= 1)
