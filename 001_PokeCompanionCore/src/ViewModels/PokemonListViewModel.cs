@@ -133,7 +133,7 @@ namespace PokeCompanion.Core.ViewModels
 			_settings = settings;
 			_messenger = messenger;
 
-			_allDexTypes = ((DexType[])System.Enum.GetValues(typeof(DexType))).Cast<DexType>().ToArray();
+			_allDexTypes = ((DexType[])System.Enum.GetValues(typeof(DexType))).ToArray();
 			// This also writes the same catalogue back to settings and sets the shared active
 			// catalogue; the search is skipped because no data is loaded yet.
 			ActiveDexIndex = _allDexTypes.IndexOf(_settings.LatestDexType);
