@@ -787,7 +787,7 @@ namespace PokeCompanion.Core.ViewModels
             // Every type except the one with value 0 starts at 1×. Each defender type of the form
             // multiplies in its chart entry. For a dual type, 2 × 2 gives 4, 2 × 0.5 gives 1, and
             // any 0 gives immunity.
-            Dictionary<Type, float> multipliers = System.Enum.GetValues(typeof(Type)).Cast<Type>().Where(t => (int)t != 0)
+            Dictionary<Type, float> multipliers = System.Enum.GetValues(typeof(Type)).Cast<Type>().Where(t => t != Type.None)
                 .ToDictionary(type => type, type => 1f);
             foreach (var typeWeakness in _typeWeaknesses.Where(w => ActiveForm.Types.Contains(w.Defender)))
             {
