@@ -94,7 +94,7 @@ namespace PokeCompanion.Core.Helpers
             var allGames = GetAllGames().ToList();
             // Every declared multi-bit value except All and the excluded ones counts as a
             // generation.
-            return Enum.GetValues(typeof(Game)).Cast<Game>().Where(g => !allGames.Contains(g) && (ulong)g != 0 && g != Game.All && !exclude.Contains(g));
+            return Enum.GetValues(typeof(Game)).Cast<Game>().Where(g => !allGames.Contains(g) && g != Game.None && g != Game.All && !exclude.Contains(g));
         }
 
         /// <summary>
