@@ -18,7 +18,7 @@ namespace PokeCompanion.Core.Model.Data
         /// Static, so it stays set for every group at once while any group is changing children,
         /// and only clears 200 ms after the setter ends.
         /// </summary>
-        internal static bool IsChangingChilds { get; private set; }
+        internal static bool IsChangingChildren { get; private set; }
 
         private bool _isChangingChildElements = false;
 
@@ -62,7 +62,7 @@ namespace PokeCompanion.Core.Model.Data
                 {
                     if (_isGettingGroupDoneValue == false)
                     {
-                        IsChangingChilds = true;
+                        IsChangingChildren = true;
                         _isChangingChildElements = true;
                         foreach (var entry in Children)
                         {
@@ -80,7 +80,7 @@ namespace PokeCompanion.Core.Model.Data
                     Task.Run(async () =>
                     {
                         await Task.Delay(200);
-                        IsChangingChilds = false;
+                        IsChangingChildren = false;
                     });
                 }
             }
