@@ -87,7 +87,7 @@ namespace PokeCompanion.Core.Model.Data
         public int GetAccuracyValueForGame(Game game)
         {
             // Strips "%" so "95%" parses as 95; anything else that does not parse gives 0.
-            return int.TryParse(GetAccuracyForGame(game)?.Replace("%", string.Empty), out var powerVal) ? powerVal : 0;
+            return int.TryParse(GetAccuracyForGame(game)?.Replace("%", string.Empty), out var accuracyVal) ? accuracyVal : 0;
         }
 
         /// <summary>
