@@ -153,7 +153,7 @@ namespace PokeCompanion.Core.Model.Data
         {
             UniqueID = Guid.NewGuid().ToString();
             // Written into every new team and saved as "ver".
-            AppVersion = "2.2.0";
+            AppVersion = ViewModels.TeamDetailViewModel.TEAM_BUILDER_VERSION;
             Members = new[]
             {
                 new TeamMember(),
