@@ -43,7 +43,7 @@ namespace PokeCompanion.Core.Model.Data
         private int _boostInitiative;
         private string _itemKey;
         private Item _item;
-        private bool _mIsShiny;
+        private bool _isShiny;
 
         /// <summary>
         /// Not serialized; it is set on load so ActiveForm and CanGigadynamax can depend on the
@@ -527,26 +527,26 @@ namespace PokeCompanion.Core.Model.Data
         [JsonProperty("shiny")]
         public bool IsShiny
         {
-            get { return _mIsShiny; }
+            get { return _isShiny; }
             set
             {
-                if (_mIsShiny == value) return;
+                if (_isShiny == value) return;
 
-                _mIsShiny = value;
+                _isShiny = value;
 
                 NotifyPropertyChanged(nameof(IsShiny));
             }
         }
-        private bool _mIsGigantamax;
+        private bool _isGigadynamax;
         [JsonProperty("giga")]
         public bool IsGigadynamax
         {
-            get { return _mIsGigantamax; }
+            get { return _isGigadynamax; }
             set
             {
-                if (_mIsGigantamax == value) return;
+                if (_isGigadynamax == value) return;
 
-                _mIsGigantamax = value;
+                _isGigadynamax = value;
 
                 NotifyPropertyChanged(nameof(IsGigadynamax));
             }
@@ -558,16 +558,16 @@ namespace PokeCompanion.Core.Model.Data
         [JsonIgnore]
         public bool CanGigadynamax => Pokemon?.Forms?.Any(f => f.Key.Contains("gigadynamax")) == true &&
                                 (ActiveGame == Game.Sword || ActiveGame == Game.Shield);
-        private bool _mHasPokerus;
+        private bool _hasPokerus;
         [JsonProperty("rus")]
         public bool HasPokerus
         {
-            get { return _mHasPokerus; }
+            get { return _hasPokerus; }
             set
             {
-                if (_mHasPokerus == value) return;
+                if (_hasPokerus == value) return;
 
-                _mHasPokerus = value;
+                _hasPokerus = value;
 
                 NotifyPropertyChanged(nameof(HasPokerus));
             }
