@@ -38,7 +38,7 @@ namespace PokeCompanion.Core.Model.Data
         private int maxExperience;
         private string evolvesFrom;
         private PokemonMove[] moves;
-        private Pokemon evolvesTo;
+        private Pokemon evolveSource;
         private Pokemon[] evolutions;
         private PokemonForm[] forms;
         private GameMultiText[] habitats;
@@ -323,13 +323,13 @@ namespace PokeCompanion.Core.Model.Data
         /// </summary>
         public Pokemon EvolveSource
         {
-            // This property is backed by the evolvesTo field. A change also notifies
+            // This property is backed by the evolveSource field. A change also notifies
             // HasEvolutionData.
-            get { return this.evolvesTo; }
+            get { return this.evolveSource; }
             set
             {
-                if (object.Equals(this.evolvesTo, value)) return;
-                this.evolvesTo = value;
+                if (object.Equals(this.evolveSource, value)) return;
+                this.evolveSource = value;
                 this.OnPropertyChanged(nameof(HasEvolutionData));
                 this.OnPropertyChanged();
             }
