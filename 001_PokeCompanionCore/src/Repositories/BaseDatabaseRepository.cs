@@ -96,9 +96,7 @@ namespace PokeCompanion.Core.Repositories
             string table = typeof(T).GetTypeInfo().GetCustomAttribute<TableAttribute>().Name;
             string query = $"SELECT * FROM {table}";
 
-            IEnumerable<T> list = await GetAsyncConnection().QueryAsync<T>(query).ConfigureAwait(false);
-
-            return list;
+            return await GetAsyncConnection().QueryAsync<T>(query).ConfigureAwait(false);
         }
 
         public virtual async Task<IEnumerable<T>> GetFilteredAsync(Func<T, bool> filter)
