@@ -31,9 +31,7 @@ namespace PokeCompanion.Core.Repositories {
 				var response = await httpClient.GetStringAsync(url);
 				// JSON deserialization runs on a thread-pool thread so a large payload does not
 				// block the caller's context.
-				var data = await Task.Run<T>(() => JsonConvert.DeserializeObject<T>(response));
-
-				return data;
+				return await Task.Run<T>(() => JsonConvert.DeserializeObject<T>(response));
 			}
 			catch {
 				return new T();
