@@ -172,8 +172,7 @@ namespace PokeCompanion.Core.ViewModels
             // The pattern is not anchored, so any run of six or more allowed characters anywhere
             // in the ID passes.
             var regex = @"[A-Za-z0-9\-]{6,}";
-            var match = Regex.IsMatch(SyncID?.Trim(), regex);
-            return match;
+            return Regex.IsMatch(SyncID?.Trim(), regex);
         }
     }
 }
