@@ -24,7 +24,7 @@ namespace PokeCompanion.Core.Converters
             {
                 // A null SearchString only matches a null string, which never gets here, so every
                 // string then maps to MismatchingValue.
-                bool match = string.Compare(strValue, SearchString, IgnoreCase) == 0 ? true : false;
+                bool match = string.Compare(strValue, SearchString, IgnoreCase) == 0;
                 return match ? MatchingValue : MismatchingValue;
             }
 
@@ -54,7 +54,7 @@ namespace PokeCompanion.Core.Converters
         {
             if (value is string strValue)
             {
-                var match = string.Compare(strValue, SearchString, IgnoreCase) == 0 ? true : false;
+                var match = string.Compare(strValue, SearchString, IgnoreCase) == 0;
                 return match ? MatchingValue : MismatchingValue;
             }
 
