@@ -192,12 +192,12 @@ namespace PokeCompanion.Core.ViewModels
             actionSheetConfig.SetCancel(AppResources.AlertDialog_Action_Cancel, null);
             foreach (var cultureInfo in Metadata.FullySupportedLanguages.Select(lang => new CultureInfo(lang)))
             {
-                GetLanguageEntry(actionSheetConfig, cultureInfo, false);
+                AddLanguageEntry(actionSheetConfig, cultureInfo, false);
             }
 
             foreach (var cultureInfo in Metadata.PartialSupportedLanguages.Select(lang => new CultureInfo(lang)))
             {
-                GetLanguageEntry(actionSheetConfig, cultureInfo, true);
+                AddLanguageEntry(actionSheetConfig, cultureInfo, true);
             }
 
             _userDialogs.ActionSheet(actionSheetConfig);
@@ -327,7 +327,7 @@ namespace PokeCompanion.Core.ViewModels
             _userDialogs.ActionSheet(actionSheetConfig);
         }
 
-        private void GetLanguageEntry(ActionSheetConfig actionSheetConfig, CultureInfo cultureInfo, bool isPartial)
+        private void AddLanguageEntry(ActionSheetConfig actionSheetConfig, CultureInfo cultureInfo, bool isPartial)
         {
             // Partial languages get the same "(partial)" suffix that CurrentLanguage uses.
             var languageName = !isPartial ? $"{cultureInfo.DisplayName} / {cultureInfo.NativeName}" : $"{cultureInfo.DisplayName} / {cultureInfo.NativeName} (partial)";
