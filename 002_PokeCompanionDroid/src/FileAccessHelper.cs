@@ -51,14 +51,14 @@ namespace PokeCompanion.Droid
 
                         Thread.Sleep(System.Math.Abs(5 - (tries * 100)));
 
-                        int recordCount;
+                        int columnCount;
 
                         using (var db = new SQLiteConnection(dbPath, true))
                         {
-                            recordCount = db.GetTableInfo("images").Count;
+                            columnCount = db.GetTableInfo("images").Count;
                         }
 
-                        if (recordCount > 0)
+                        if (columnCount > 0)
                         {
                             settings.DataDatabaseVersion = packageInfo.VersionCode;
                             break;
