@@ -128,7 +128,7 @@ namespace PokeCompanion.Droid
             IsPlayServicesAvailable();
 
             // Android 7.1 detail shortcuts
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 25)
+            if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.NMr1)
             {
                 Mvx.IoCProvider.Resolve<IMvxMessenger>().Subscribe<PokemonDetailsShown>(
                     e =>
