@@ -298,9 +298,9 @@ namespace PokeCompanion.Droid
             {
                 if (Xamarin.Forms.Application.Current?.MainPage != null)
                 {
-                    if (Xamarin.Forms.Application.Current?.MainPage is Xamarin.Forms.FlyoutPage mainPageNavigationPage)
+                    if (Xamarin.Forms.Application.Current?.MainPage is Xamarin.Forms.FlyoutPage mainFlyoutPage)
                     {
-                        if (mainPageNavigationPage?.Detail is Xamarin.Forms.NavigationPage handleNavigationPage)
+                        if (mainFlyoutPage?.Detail is Xamarin.Forms.NavigationPage handleNavigationPage)
                         {
                             if (handleNavigationPage?.Pages != null)
                             {
