@@ -57,7 +57,7 @@ namespace PokeCompanion.Core.Controls
 
                 // The column width is scaled by the app's FlowColumnWidth setting, but never wider
                 // than the screen's short side, so at least one column fits.
-                double maxWidth = Math.Min(Convert.ToDouble(GridItemsLayoutColumnWidth) * _appSettings.FlowColumnWidth, _maxValue);
+                double maxWidth = Math.Min(GridItemsLayoutColumnWidth * _appSettings.FlowColumnWidth, _maxValue);
                 // E.g. width 700 with a 350 column gives span 2; widths below one column clamp to
                 // 1.
                 int span = Convert.ToInt32(Math.Floor(width / maxWidth));
