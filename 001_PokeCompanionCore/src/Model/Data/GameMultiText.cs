@@ -8,13 +8,13 @@ namespace PokeCompanion.Core.Model.Data
         /// <summary>
         /// Placed between the resolved parts in Text, ", " by default.
         /// </summary>
-        public string Seperator { get; set; } = ", ";
+        public string Separator { get; set; } = ", ";
 
         public Game Game { get; set; }
 
         public List<string> TextParts { get; } = new List<string>();
 
-        public string Text => string.Join(Seperator, TextParts.Select(GetResourceText));
+        public string Text => string.Join(Separator, TextParts.Select(GetResourceText));
 
         internal void SetSearchMode(bool mode)
         {
