@@ -89,7 +89,7 @@ namespace PokeCompanion.Core
 				});
 
 				// In iOS back button per page is added by default
-				if (Xamarin.Forms.Device.RuntimePlatform != "iOS")
+				if (Xamarin.Forms.Device.RuntimePlatform != Xamarin.Forms.Device.iOS)
 				{
 					// Remove BackButton from MasterPages by default
 					FormsApp.GetCurrentNavigationPage().Pushed += (sender, e) => Xamarin.Forms.NavigationPage.SetHasBackButton(e.Page, false);
