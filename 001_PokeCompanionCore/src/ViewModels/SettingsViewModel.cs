@@ -222,7 +222,7 @@ namespace PokeCompanion.Core.ViewModels
             actionSheetConfig.Add(AppResources.Theme_Default_Name, () => SetTheme(Theme.Default));
             actionSheetConfig.Add(AppResources.Theme_Dark_Name, () => SetTheme(Theme.Dark));
             // The light theme is offered on iOS only.
-            if (Device.RuntimePlatform == "iOS")
+            if (Device.RuntimePlatform == Device.iOS)
             {
                 actionSheetConfig.Add(AppResources.Theme_Light_Name, () => SetTheme(Theme.Light));
             }
