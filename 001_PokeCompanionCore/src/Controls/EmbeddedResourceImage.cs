@@ -5,7 +5,7 @@ using Xamarin.Forms;
 namespace PokeCompanion.Core.Controls
 {
     /// <summary>
-    /// Shows an image from an embedded resource in the assembly of DissolutionLibraryType.
+    /// Shows an image from an embedded resource in the assembly of ResolvingLibraryType.
     /// </summary>
     public class EmbeddedResourceImage : Image
     {
@@ -45,19 +45,19 @@ namespace PokeCompanion.Core.Controls
             }
         }
 
-        public static readonly BindableProperty DissolutionLibraryTypeProperty =
-            BindableProperty.Create(nameof(DissolutionLibraryType), typeof(Type), typeof(EmbeddedResourceImage), default(Type), propertyChanged: ImportantPropertyChanged);
+        public static readonly BindableProperty ResolvingLibraryTypeProperty =
+            BindableProperty.Create(nameof(ResolvingLibraryType), typeof(Type), typeof(EmbeddedResourceImage), default(Type), propertyChanged: ImportantPropertyChanged);
 
-        public Type DissolutionLibraryType
+        public Type ResolvingLibraryType
         {
-            get => (Type)GetValue(DissolutionLibraryTypeProperty);
+            get => (Type)GetValue(ResolvingLibraryTypeProperty);
             set
             {
-                if (DissolutionLibraryType == value)
+                if (ResolvingLibraryType == value)
                 {
                     return;
                 }
-                SetValue(DissolutionLibraryTypeProperty, value);
+                SetValue(ResolvingLibraryTypeProperty, value);
                 OnPropertyChanged();
             }
         }
@@ -75,7 +75,7 @@ namespace PokeCompanion.Core.Controls
 
             // A missing path or type clears the image instead of attempting a resource lookup.
             if (string.IsNullOrEmpty(image?.EmbeddedResourcePath) ||
-                image.DissolutionLibraryType == null)
+                image.ResolvingLibraryType == null)
             {
                 image.Source = null;
                 return;
@@ -85,7 +85,7 @@ namespace PokeCompanion.Core.Controls
             // icon resource path.
             image.Source = ImageSource.FromResource(
                 !image.ResolveImageType ? image.EmbeddedResourcePath : global::PokeCompanion.Resources.ResourceAccess.GetIconPathForType(image.EmbeddedResourcePath),
-                image.DissolutionLibraryType
+                image.ResolvingLibraryType
             );
         }
     }
