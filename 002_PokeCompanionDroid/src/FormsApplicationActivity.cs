@@ -128,7 +128,7 @@ namespace PokeCompanion.Droid
             IsPlayServicesAvailable();
 
             // Android 7.1 detail shortcuts
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 25)
+            if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.NMr1)
             {
                 Mvx.IoCProvider.Resolve<IMvxMessenger>().Subscribe<PokemonDetailsShown>(
                     e =>
@@ -298,9 +298,9 @@ namespace PokeCompanion.Droid
             {
                 if (Xamarin.Forms.Application.Current?.MainPage != null)
                 {
-                    if (Xamarin.Forms.Application.Current?.MainPage is Xamarin.Forms.FlyoutPage mainPageNavigationPage)
+                    if (Xamarin.Forms.Application.Current?.MainPage is Xamarin.Forms.FlyoutPage mainFlyoutPage)
                     {
-                        if (mainPageNavigationPage?.Detail is Xamarin.Forms.NavigationPage handleNavigationPage)
+                        if (mainFlyoutPage?.Detail is Xamarin.Forms.NavigationPage handleNavigationPage)
                         {
                             if (handleNavigationPage?.Pages != null)
                             {

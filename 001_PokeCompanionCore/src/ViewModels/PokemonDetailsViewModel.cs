@@ -36,7 +36,7 @@ namespace PokeCompanion.Core.ViewModels
 
         private DexType _activeDexType;
         private int _minDexNumber;
-        private int _maxDexNumebr;
+        private int _maxDexNumber;
         private IList<TypeWeakness> _typeWeaknesses;
 
         private Pokemon _pokemon;
@@ -564,7 +564,7 @@ namespace PokeCompanion.Core.ViewModels
         {
             await base.Initialize();
 
-            (_minDexNumber, _maxDexNumebr) = _pokemonDatabaseRepository.GetDexRange(_activeDexType);
+            (_minDexNumber, _maxDexNumber) = _pokemonDatabaseRepository.GetDexRange(_activeDexType);
             // The weakness chart and the natures are loaded before ActiveForm is assigned further
             // down, because the ActiveForm setter runs UpdateWeaknesses and UpdateBestMoves at
             // once.
@@ -714,7 +714,7 @@ namespace PokeCompanion.Core.ViewModels
             }
 
             int targetDexNumber = Pokemon.PokedexNumber[_activeDexType] + add;
-            if (targetDexNumber >= _minDexNumber && targetDexNumber <= _maxDexNumebr)
+            if (targetDexNumber >= _minDexNumber && targetDexNumber <= _maxDexNumber)
             {
                 Func<Pokemon, bool> checkProperPoke = (p) => p?.PokedexNumber.ContainsKey(_activeDexType) == true && p.PokedexNumber[_activeDexType] == targetDexNumber; 
                 Pokemon targetPoke;
@@ -787,7 +787,7 @@ namespace PokeCompanion.Core.ViewModels
             // Every type except the one with value 0 starts at 1×. Each defender type of the form
             // multiplies in its chart entry. For a dual type, 2 × 2 gives 4, 2 × 0.5 gives 1, and
             // any 0 gives immunity.
-            Dictionary<Type, float> multipliers = System.Enum.GetValues(typeof(Type)).Cast<Type>().Where(t => (int)t != 0)
+            Dictionary<Type, float> multipliers = System.Enum.GetValues(typeof(Type)).Cast<Type>().Where(t => t != Type.None)
                 .ToDictionary(type => type, type => 1f);
             foreach (var typeWeakness in _typeWeaknesses.Where(w => ActiveForm.Types.Contains(w.Defender)))
             {
@@ -876,8 +876,7 @@ namespace PokeCompanion.Core.ViewModels
                     progress[(ulong)SelectedGame].Add(number, ConvertFlagToString(flag));
                 }
 
-                string storableProgress = JsonConvert.SerializeObject(progress);
-                _settings.Progress = storableProgress;
+                _settings.Progress = JsonConvert.SerializeObject(progress);
             }
             finally
             {
