@@ -649,6 +649,10 @@ namespace PokeCompanion.Core.Controls
             this.UpdateStatBarContent();
         }
 
+        // Empty input counts as 0; digits past the int range count as int.MaxValue, so the clamp
+        // to the slider's range takes them to its maximum.
+        private static int ParseDigits(string input) => int.TryParse(!string.IsNullOrEmpty(input) ? input : "0", out int parsedValue) ? parsedValue : int.MaxValue;
+
         private void OnDVResultTextChanged(object sender, TextChangedEventArgs e)
         {
             Entry entry = sender as Entry;
@@ -657,7 +661,7 @@ namespace PokeCompanion.Core.Controls
                 // Every non-digit is stripped, so "1a2" becomes 12, and an empty result counts as
                 // 0.
                 string input = Regex.Replace(entry.Text, "[^0-9]+", string.Empty);
-                int currentValue = int.TryParse(!string.IsNullOrEmpty(input) ? input : "0", out int parsedValue) ? parsedValue : int.MaxValue;
+                int currentValue = ParseDigits(input);
                 // The value is clamped to the slider's range. If it was out of range, the entry
                 // text is rewritten instead. That rewrite raises TextChanged again with the
                 // clamped value, which then passes and sets DV. For example, "45" with a maximum
@@ -685,7 +689,7 @@ namespace PokeCompanion.Core.Controls
             if (entry != null)
             {
                 string input = Regex.Replace(entry.Text, "[^0-9]+", string.Empty);
-                int currentValue = int.TryParse(!string.IsNullOrEmpty(input) ? input : "0", out int parsedValue) ? parsedValue : int.MaxValue;
+                int currentValue = ParseDigits(input);
                 // This uses the same clamp-then-rewrite round trip as DV, bounded by BoostSlider's
                 // current maximum for the selected game.
                 int validatedValue = currentValue.Clamp(System.Convert.ToInt32(this.BoostSlider.Minimum), System.Convert.ToInt32(this.BoostSlider.Maximum));
@@ -732,7 +736,7 @@ namespace PokeCompanion.Core.Controls
                 // Non-digits are stripped and empty input becomes 0. The value is clamped to the
                 // slider range before it is passed on.
                 string input = Regex.Replace(entry.Text, "[^0-9]+", string.Empty);
-                int currentValue = (int.TryParse(!string.IsNullOrEmpty(input) ? input : "0", out int parsedValue) ? parsedValue : int.MaxValue).Clamp(System.Convert.ToInt32(this.FriendshipSlider.Minimum), System.Convert.ToInt32(this.FriendshipSlider.Maximum));
+                int currentValue = ParseDigits(input).Clamp(System.Convert.ToInt32(this.FriendshipSlider.Minimum), System.Convert.ToInt32(this.FriendshipSlider.Maximum));
 
                 if(Friendship != currentValue)
                 {
