@@ -96,6 +96,9 @@ namespace PokeCompanion.Core.Controls
                     }
 
                     string targetSource = newValue?.ToString();
+                    // A later change of DatabaseSource wins, so this result is dropped once the
+                    // source it was loaded for is no longer current.
+                    bool IsStale() => !string.Equals(image.DatabaseSource, newValue as string, StringComparison.Ordinal);
                     // Null, empty and whitespace-only names are all treated as no image.
                     if (!string.IsNullOrEmpty(targetSource?.Trim()))
                     {
@@ -105,7 +108,7 @@ namespace PokeCompanion.Core.Controls
                         {
                             MainThread.BeginInvokeOnMainThread(() =>
                             {
-                                if (!string.Equals(image.DatabaseSource, newValue as string, StringComparison.Ordinal)) return;
+                                if (IsStale()) return;
                                 // The factory builds a fresh MemoryStream on each call, so the
                                 // image can be re-read after the first stream is consumed.
                                 var source = ImageSource.FromStream(() => new System.IO.MemoryStream(imageData.Data));
@@ -134,7 +137,7 @@ namespace PokeCompanion.Core.Controls
                         {
                             MainThread.BeginInvokeOnMainThread(() =>
                             {
-                                if (!string.Equals(image.DatabaseSource, newValue as string, StringComparison.Ordinal)) return;
+                                if (IsStale()) return;
                                 image.Source = null;
                                 if (image.ResetImageSizeOnNull)
                                 {
@@ -148,7 +151,7 @@ namespace PokeCompanion.Core.Controls
                     {
                         MainThread.BeginInvokeOnMainThread(() =>
                         {
-                            if (!string.Equals(image.DatabaseSource, newValue as string, StringComparison.Ordinal)) return;
+                            if (IsStale()) return;
                             image.Source = null;
                             if (image.ResetImageSizeOnNull)
                             {
