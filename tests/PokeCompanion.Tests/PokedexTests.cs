@@ -318,6 +318,8 @@ namespace PokeCompanion.Tests
             {
                 phone.Send("tap Menu");
                 phone.Send("tap Type weakness");
+                Assert.Contains("picker 1: None [", phone.Screen);
+                Assert.Contains("picker 2: None [", phone.Screen);
                 phone.Send("pick 1 Grass");
                 phone.Send("pick 2 Poison");
 

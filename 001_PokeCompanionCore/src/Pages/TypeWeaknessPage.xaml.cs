@@ -146,14 +146,14 @@ namespace PokeCompanion.Core.Pages
 
             ContentPanel.Children.Add(new Label { Text = "First type", Style = titleLabelStyle });
             var firstTypePicker = new Picker();
-            firstTypePicker.SetBinding(Picker.SelectedIndexProperty, "FirstSelectedTypeIndex");
             firstTypePicker.SetBinding(Picker.ItemsSourceProperty, "AllTypes");
+            firstTypePicker.SetBinding(Picker.SelectedIndexProperty, "FirstSelectedTypeIndex");
             ContentPanel.Children.Add(firstTypePicker);
 
             ContentPanel.Children.Add(new Label { Text = "Second type", Style = titleLabelStyle });
             var secondTypePicker = new Picker();
-            secondTypePicker.SetBinding(Picker.SelectedIndexProperty, "SecondSelectedTypeIndex");
             secondTypePicker.SetBinding(Picker.ItemsSourceProperty, "AllTypes");
+            secondTypePicker.SetBinding(Picker.SelectedIndexProperty, "SecondSelectedTypeIndex");
             ContentPanel.Children.Add(secondTypePicker);
 
             var weaknessFrame = new Frame();
